@@ -114,8 +114,8 @@ namespace OnlineVideos.Sites.MpExtendedStreamingService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Int" +
-        "erfaces")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Interfa" +
+        "ces")]
     public partial class WebStreamServiceDescription {
         
         private int apiVersionField;
@@ -158,8 +158,8 @@ namespace OnlineVideos.Sites.MpExtendedStreamingService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Int" +
-        "erfaces")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Interfa" +
+        "ces")]
     public partial class WebTranscoderProfile {
         
         private string nameField;
@@ -249,8 +249,8 @@ namespace OnlineVideos.Sites.MpExtendedStreamingService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Int" +
-        "erfaces")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Interfa" +
+        "ces")]
     public partial class WebMediaInfo {
         
         private long durationField;
@@ -327,8 +327,8 @@ namespace OnlineVideos.Sites.MpExtendedStreamingService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Int" +
-        "erfaces")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Interfa" +
+        "ces")]
     public partial class WebResolution {
         
         private int widthField;
@@ -382,8 +382,8 @@ namespace OnlineVideos.Sites.MpExtendedStreamingService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Int" +
-        "erfaces")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Interfa" +
+        "ces")]
     public partial class WebItemSupportStatus {
         
         private bool supportedField;
@@ -426,8 +426,8 @@ namespace OnlineVideos.Sites.MpExtendedStreamingService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Int" +
-        "erfaces")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Interfa" +
+        "ces")]
     public partial class WebStreamingSession {
         
         private string identifierField;
@@ -483,8 +483,8 @@ namespace OnlineVideos.Sites.MpExtendedStreamingService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Int" +
-        "erfaces")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MPExtended.Services.StreamingService.Interfa" +
+        "ces")]
     public partial class WebTranscodingInfo {
         
         private bool finishedField;

@@ -20,6 +20,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetNowNextWebProgramDetailedForChannelCompletedEventHandler gh;
+        
         /// <remarks/>
         public event GetProgramBasicByIdCompletedEventHandler GetProgramBasicByIdCompleted {
             add {
@@ -33,6 +35,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gi = ((GetProgramBasicByIdCompletedEventHandler)(System.Delegate.Remove(this.gi, value)));
             }
         }
+        
+        private GetProgramBasicByIdCompletedEventHandler gi;
         
         /// <remarks/>
         public event GetProgramDetailedByIdCompletedEventHandler GetProgramDetailedByIdCompleted {
@@ -49,6 +53,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetProgramDetailedByIdCompletedEventHandler gj;
+        
         /// <remarks/>
         public event GetProgramIsScheduledOnChannelCompletedEventHandler GetProgramIsScheduledOnChannelCompleted {
             add {
@@ -61,6 +67,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetProgramIsScheduledOnChannelCompletedEventHandler gk;
+        
         /// <remarks/>
         public event GetProgramIsScheduledCompletedEventHandler GetProgramIsScheduledCompleted {
             add {
@@ -72,6 +80,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gl = ((GetProgramIsScheduledCompletedEventHandler)(System.Delegate.Remove(this.gl, value)));
             }
         }
+        
+        private GetProgramIsScheduledCompletedEventHandler gl;
         
         /// <remarks/>
         public event GetRecordingByIdCompletedEventHandler GetRecordingByIdCompleted {
@@ -87,6 +97,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetRecordingByIdCompletedEventHandler gm;
+        
         /// <remarks/>
         public event GetRecordingFileInfoCompletedEventHandler GetRecordingFileInfoCompleted {
             add {
@@ -96,6 +108,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gn = ((GetRecordingFileInfoCompletedEventHandler)(System.Delegate.Remove(this.gn, value)));
             }
         }
+        
+        private GetRecordingFileInfoCompletedEventHandler gn;
         
         /// <remarks/>
         public event ReadRecordingFileCompletedEventHandler ReadRecordingFileCompleted {
@@ -109,6 +123,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private ReadRecordingFileCompletedEventHandler go;
+        
         /// <remarks/>
         public event GetGroupCountCompletedEventHandler GetGroupCountCompleted {
             add {
@@ -119,6 +135,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetGroupCountCompletedEventHandler gp;
+        
         /// <remarks/>
         public event GetGroupsCompletedEventHandler GetGroupsCompleted {
             add {
@@ -128,6 +146,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gq = ((GetGroupsCompletedEventHandler)(System.Delegate.Remove(this.gq, value)));
             }
         }
+        
+        private GetGroupsCompletedEventHandler gq;
         
         /// <remarks/>
         public event GetGroupsByRangeCompletedEventHandler GetGroupsByRangeCompleted {
@@ -141,6 +161,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetGroupsByRangeCompletedEventHandler gr;
+        
         /// <remarks/>
         public event GetGroupByIdCompletedEventHandler GetGroupByIdCompleted {
             add {
@@ -150,6 +172,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gs = ((GetGroupByIdCompletedEventHandler)(System.Delegate.Remove(this.gs, value)));
             }
         }
+        
+        private GetGroupByIdCompletedEventHandler gs;
         
         /// <remarks/>
         public event GetChannelCountCompletedEventHandler GetChannelCountCompleted {
@@ -161,6 +185,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetChannelCountCompletedEventHandler gt;
+        
         /// <remarks/>
         public event GetChannelsBasicCompletedEventHandler GetChannelsBasicCompleted {
             add {
@@ -170,6 +196,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gu = ((GetChannelsBasicCompletedEventHandler)(System.Delegate.Remove(this.gu, value)));
             }
         }
+        
+        private GetChannelsBasicCompletedEventHandler gu;
         
         /// <remarks/>
         public event GetChannelsBasicByRangeCompletedEventHandler GetChannelsBasicByRangeCompleted {
@@ -181,6 +209,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetChannelsBasicByRangeCompletedEventHandler gv;
+        
         /// <remarks/>
         public event GetChannelsDetailedCompletedEventHandler GetChannelsDetailedCompleted {
             add {
@@ -191,6 +221,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetChannelsDetailedCompletedEventHandler gw;
+        
         /// <remarks/>
         public event GetChannelsDetailedByRangeCompletedEventHandler GetChannelsDetailedByRangeCompleted {
             add {
@@ -200,6 +232,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gx = ((GetChannelsDetailedByRangeCompletedEventHandler)(System.Delegate.Remove(this.gx, value)));
             }
         }
+        
+        private GetChannelsDetailedByRangeCompletedEventHandler gx;
         
         /// <remarks/>
         public event GetAllChannelStatesForGroupCompletedEventHandler GetAllChannelStatesForGroupCompleted {
@@ -213,6 +247,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetAllChannelStatesForGroupCompletedEventHandler gy;
+        
         /// <remarks/>
         public event GetRadioGroupCountCompletedEventHandler GetRadioGroupCountCompleted {
             add {
@@ -222,6 +258,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.gz = ((GetRadioGroupCountCompletedEventHandler)(System.Delegate.Remove(this.gz, value)));
             }
         }
+        
+        private GetRadioGroupCountCompletedEventHandler gz;
         
         /// <remarks/>
         public event GetRadioGroupsCompletedEventHandler GetRadioGroupsCompleted {
@@ -235,6 +273,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetRadioGroupsCompletedEventHandler ha;
+        
         /// <remarks/>
         public event GetRadioGroupsByRangeCompletedEventHandler GetRadioGroupsByRangeCompleted {
             add {
@@ -244,6 +284,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.hb = ((GetRadioGroupsByRangeCompletedEventHandler)(System.Delegate.Remove(this.hb, value)));
             }
         }
+        
+        private GetRadioGroupsByRangeCompletedEventHandler hb;
         
         /// <remarks/>
         public event GetRadioGroupByIdCompletedEventHandler GetRadioGroupByIdCompleted {
@@ -255,6 +297,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetRadioGroupByIdCompletedEventHandler hc;
+        
         /// <remarks/>
         public event GetRadioChannelCountCompletedEventHandler GetRadioChannelCountCompleted {
             add {
@@ -264,6 +308,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.hd = ((GetRadioChannelCountCompletedEventHandler)(System.Delegate.Remove(this.hd, value)));
             }
         }
+        
+        private GetRadioChannelCountCompletedEventHandler hd;
         
         /// <remarks/>
         public event GetRadioChannelsBasicCompletedEventHandler GetRadioChannelsBasicCompleted {
@@ -275,6 +321,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
         }
         
+        private GetRadioChannelsBasicCompletedEventHandler he;
+        
         /// <remarks/>
         public event GetRadioChannelsBasicByRangeCompletedEventHandler GetRadioChannelsBasicByRangeCompleted {
             add {
@@ -284,6 +332,8 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.hf = ((GetRadioChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Remove(this.hf, value)));
             }
         }
+        
+        private GetRadioChannelsBasicByRangeCompletedEventHandler hf;
         
         /// <remarks/>
         public event GetRadioChannelsDetailedCompletedEventHandler GetRadioChannelsDetailedCompleted {
@@ -296,5 +346,7 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 this.hg = ((GetRadioChannelsDetailedCompletedEventHandler)(System.Delegate.Remove(this.hg, value)));
             }
         }
+        
+        private GetRadioChannelsDetailedCompletedEventHandler hg;
     }
 }

@@ -59,7 +59,7 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// error are dropped silently.
         /// </summary>
         private void OnGetGroupsByRangeOperationCompleted(object arg) {
-            if ((this.GetGroupsByRangeCompleted != null)) {
+            if ((this.gr != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync, so
                 // this cast holds for every call routed through
                 // GetGroupsByRangeOperationCompleted.
@@ -67,7 +67,7 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 // Error, Cancelled and UserState are passed through unchanged. Handlers should
                 // check Error and Cancelled before reading the result, since the result is not
                 // usable when the call failed or was cancelled.
-                this.GetGroupsByRangeCompleted(this, new GetGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gr(this, new GetGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,9 +101,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetGroupByIdOperationCompleted(object arg) {
-            if ((this.GetGroupByIdCompleted != null)) {
+            if ((this.gs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGroupByIdCompleted(this, new GetGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gs(this, new GetGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelCountOperationCompleted(object arg) {
-            if ((this.GetChannelCountCompleted != null)) {
+            if ((this.gt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelCountCompleted(this, new GetChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gt(this, new GetChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsBasicOperationCompleted(object arg) {
-            if ((this.GetChannelsBasicCompleted != null)) {
+            if ((this.gu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelsBasicCompleted(this, new GetChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gu(this, new GetChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsBasicByRangeOperationCompleted(object arg) {
-            if ((this.GetChannelsBasicByRangeCompleted != null)) {
+            if ((this.gv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelsBasicByRangeCompleted(this, new GetChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gv(this, new GetChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsDetailedOperationCompleted(object arg) {
-            if ((this.GetChannelsDetailedCompleted != null)) {
+            if ((this.gw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelsDetailedCompleted(this, new GetChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gw(this, new GetChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsDetailedByRangeOperationCompleted(object arg) {
-            if ((this.GetChannelsDetailedByRangeCompleted != null)) {
+            if ((this.gx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelsDetailedByRangeCompleted(this, new GetChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gx(this, new GetChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetAllChannelStatesForGroupOperationCompleted(object arg) {
-            if ((this.GetAllChannelStatesForGroupCompleted != null)) {
+            if ((this.gy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllChannelStatesForGroupCompleted(this, new GetAllChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gy(this, new GetAllChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// the result is dropped.
         /// </summary>
         private void OnGetRadioGroupCountOperationCompleted(object arg) {
-            if ((this.GetRadioGroupCountCompleted != null)) {
+            if ((this.gz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioGroupCountCompleted(this, new GetRadioGroupCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gz(this, new GetRadioGroupCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// result is dropped.
         /// </summary>
         private void OnGetRadioGroupsOperationCompleted(object arg) {
-            if ((this.GetRadioGroupsCompleted != null)) {
+            if ((this.ha != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioGroupsCompleted(this, new GetRadioGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ha(this, new GetRadioGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// Otherwise the result is dropped.
         /// </summary>
         private void OnGetRadioGroupsByRangeOperationCompleted(object arg) {
-            if ((this.GetRadioGroupsByRangeCompleted != null)) {
+            if ((this.hb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioGroupsByRangeCompleted(this, new GetRadioGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hb(this, new GetRadioGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// the result is dropped.
         /// </summary>
         private void OnGetRadioGroupByIdOperationCompleted(object arg) {
-            if ((this.GetRadioGroupByIdCompleted != null)) {
+            if ((this.hc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioGroupByIdCompleted(this, new GetRadioGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hc(this, new GetRadioGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,10 +9,6 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SoapEndpoint", Namespace="http://tempuri.org/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public partial class TVAccessService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void GetRadioChannelCountAsync(System.Nullable<int> groupId, bool groupIdSpecified) {
@@ -30,9 +26,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelCountOperationCompleted(object arg) {
-            if ((this.GetRadioChannelCountCompleted != null)) {
+            if ((this.hd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioChannelCountCompleted(this, new GetRadioChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hd(this, new GetRadioChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +68,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsBasicOperationCompleted(object arg) {
-            if ((this.GetRadioChannelsBasicCompleted != null)) {
+            if ((this.he != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioChannelsBasicCompleted(this, new GetRadioChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.he(this, new GetRadioChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +118,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsBasicByRangeOperationCompleted(object arg) {
-            if ((this.GetRadioChannelsBasicByRangeCompleted != null)) {
+            if ((this.hf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioChannelsBasicByRangeCompleted(this, new GetRadioChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hf(this, new GetRadioChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +160,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsDetailedOperationCompleted(object arg) {
-            if ((this.GetRadioChannelsDetailedCompleted != null)) {
+            if ((this.hg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioChannelsDetailedCompleted(this, new GetRadioChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hg(this, new GetRadioChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +210,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsDetailedByRangeOperationCompleted(object arg) {
-            if ((this.GetRadioChannelsDetailedByRangeCompleted != null)) {
+            if ((this.hh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRadioChannelsDetailedByRangeCompleted(this, new GetRadioChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hh(this, new GetRadioChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +246,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetAllRadioChannelStatesForGroupOperationCompleted(object arg) {
-            if ((this.GetAllRadioChannelStatesForGroupCompleted != null)) {
+            if ((this.hi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllRadioChannelStatesForGroupCompleted(this, new GetAllRadioChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hi(this, new GetAllRadioChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +278,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelBasicByIdOperationCompleted(object arg) {
-            if ((this.GetChannelBasicByIdCompleted != null)) {
+            if ((this.hj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelBasicByIdCompleted(this, new GetChannelBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hj(this, new GetChannelBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +310,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelDetailedByIdOperationCompleted(object arg) {
-            if ((this.GetChannelDetailedByIdCompleted != null)) {
+            if ((this.hk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelDetailedByIdCompleted(this, new GetChannelDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hk(this, new GetChannelDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +344,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelStateOperationCompleted(object arg) {
-            if ((this.GetChannelStateCompleted != null)) {
+            if ((this.hl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChannelStateCompleted(this, new GetChannelStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hl(this, new GetChannelStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +379,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnSwitchTVServerToChannelAndGetVirtualCardOperationCompleted(object arg) {
-            if ((this.SwitchTVServerToChannelAndGetVirtualCardCompleted != null)) {
+            if ((this.hm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SwitchTVServerToChannelAndGetVirtualCardCompleted(this, new SwitchTVServerToChannelAndGetVirtualCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hm(this, new SwitchTVServerToChannelAndGetVirtualCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +414,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnSwitchTVServerToChannelAndGetStreamingUrlOperationCompleted(object arg) {
-            if ((this.SwitchTVServerToChannelAndGetStreamingUrlCompleted != null)) {
+            if ((this.hn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SwitchTVServerToChannelAndGetStreamingUrlCompleted(this, new SwitchTVServerToChannelAndGetStreamingUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hn(this, new SwitchTVServerToChannelAndGetStreamingUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +442,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetServiceDescriptionOperationCompleted(object arg) {
-            if ((this.GetServiceDescriptionCompleted != null)) {
+            if ((this.ho != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceDescriptionCompleted(this, new GetServiceDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ho(this, new GetServiceDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +470,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnTestConnectionToTVServiceOperationCompleted(object arg) {
-            if ((this.TestConnectionToTVServiceCompleted != null)) {
+            if ((this.hp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TestConnectionToTVServiceCompleted(this, new TestConnectionToTVServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hp(this, new TestConnectionToTVServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,6 +497,13 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
             }
             this.InvokeAsync("ReadSettingFromDatabase", new object[] {
                         tagName}, this.ReadSettingFromDatabaseOperationCompleted, userState);
+        }
+        
+        private void OnReadSettingFromDatabaseOperationCompleted(object arg) {
+            if ((this.hq != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hq(this, new ReadSettingFromDatabaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -231,5 +231,18 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         public event SearchProgramsDetailedByRangeCompletedEventHandler SearchProgramsDetailedByRangeCompleted;
         
         public event GetNowNextWebProgramBasicForChannelCompletedEventHandler GetNowNextWebProgramBasicForChannelCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
