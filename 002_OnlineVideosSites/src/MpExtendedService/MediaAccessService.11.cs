@@ -8,12 +8,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// subscribers on a UI thread are called back on that thread.
         /// </summary>
         private void OnGetTVShowsDetailedByRangeOperationCompleted(object arg) {
-            if ((this.GetTVShowsDetailedByRangeCompleted != null)) {
+            if ((this.bt != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class builds.
                 // Results, Error, Cancelled and UserState are handed on unchanged, so a failure
                 // reaches the subscriber through Error rather than as a thrown exception.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVShowsDetailedByRangeCompleted(this, new GetTVShowsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new GetTVShowsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -69,9 +69,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// args before raising the event.
         /// </summary>
         private void OnGetTVShowBasicByIdOperationCompleted(object arg) {
-            if ((this.GetTVShowBasicByIdCompleted != null)) {
+            if ((this.bu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVShowBasicByIdCompleted(this, new GetTVShowBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bu(this, new GetTVShowBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// subscribers.
         /// </summary>
         private void OnGetTVShowDetailedByIdOperationCompleted(object arg) {
-            if ((this.GetTVShowDetailedByIdCompleted != null)) {
+            if ((this.bv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVShowDetailedByIdCompleted(this, new GetTVShowDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bv(this, new GetTVShowDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// reply is dropped.
         /// </summary>
         private void OnGetTVSeasonsBasicForTVShowOperationCompleted(object arg) {
-            if ((this.GetTVSeasonsBasicForTVShowCompleted != null)) {
+            if ((this.bw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVSeasonsBasicForTVShowCompleted(this, new GetTVSeasonsBasicForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bw(this, new GetTVSeasonsBasicForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Passes on the completion data unchanged, including Error and Cancelled.
         /// </summary>
         private void OnGetTVSeasonsDetailedForTVShowOperationCompleted(object arg) {
-            if ((this.GetTVSeasonsDetailedForTVShowCompleted != null)) {
+            if ((this.bx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVSeasonsDetailedForTVShowCompleted(this, new GetTVSeasonsDetailedForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bx(this, new GetTVSeasonsDetailedForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVSeasonBasicByIdOperationCompleted(object arg) {
-            if ((this.GetTVSeasonBasicByIdCompleted != null)) {
+            if ((this.bz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVSeasonBasicByIdCompleted(this, new GetTVSeasonBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bz(this, new GetTVSeasonBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVSeasonDetailedByIdOperationCompleted(object arg) {
-            if ((this.GetTVSeasonDetailedByIdCompleted != null)) {
+            if ((this.ca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVSeasonDetailedByIdCompleted(this, new GetTVSeasonDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ca(this, new GetTVSeasonDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVEpisodesBasicOperationCompleted(object arg) {
-            if ((this.GetTVEpisodesBasicCompleted != null)) {
+            if ((this.cb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVEpisodesBasicCompleted(this, new GetTVEpisodesBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cb(this, new GetTVEpisodesBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVEpisodesDetailedOperationCompleted(object arg) {
-            if ((this.GetTVEpisodesDetailedCompleted != null)) {
+            if ((this.cc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVEpisodesDetailedCompleted(this, new GetTVEpisodesDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cc(this, new GetTVEpisodesDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises GetTVEpisodesBasicByRangeCompleted with the typed args.
         /// </summary>
         private void OnGetTVEpisodesBasicByRangeOperationCompleted(object arg) {
-            if ((this.GetTVEpisodesBasicByRangeCompleted != null)) {
+            if ((this.cd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVEpisodesBasicByRangeCompleted(this, new GetTVEpisodesBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cd(this, new GetTVEpisodesBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -32,17 +32,17 @@ namespace OnlineVideos.Sites.MpExtendedService {
 
         /// <summary>
         /// This handler runs after the background call has finished or failed. If no handler is
-        /// attached to cf, the result and any error are discarded without notice.
+        /// attached to GetTVEpisodesBasicForTVShowCompleted, the result and any error are discarded without notice.
         /// </summary>
         private void OnGetTVEpisodesBasicForTVShowOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.GetTVEpisodesBasicForTVShowCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync produces.
                 // The cast passes on the results, the error, the cancelled flag and the caller's
                 // state unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // An error is passed along inside the event args and is not thrown here. A
                 // subscriber has to check Error before it uses the results.
-                this.cf(this, new GetTVEpisodesBasicForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodesBasicForTVShowCompleted(this, new GetTVEpisodesBasicForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,12 +94,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to cg, the finished call's results and errors are dropped.
+        /// If no handler is attached to GetTVEpisodesDetailedForTVShowCompleted, the finished call's results and errors are dropped.
         /// </summary>
         private void OnGetTVEpisodesDetailedForTVShowOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.GetTVEpisodesDetailedForTVShowCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new GetTVEpisodesDetailedForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodesDetailedForTVShowCompleted(this, new GetTVEpisodesDetailedForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -158,13 +158,13 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to ch, the results and errors of the finished call are
+        /// If no handler is attached to GetTVEpisodesBasicForTVShowByRangeCompleted, the results and errors of the finished call are
         /// dropped.
         /// </summary>
         private void OnGetTVEpisodesBasicForTVShowByRangeOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.GetTVEpisodesBasicForTVShowByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new GetTVEpisodesBasicForTVShowByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodesBasicForTVShowByRangeCompleted(this, new GetTVEpisodesBasicForTVShowByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,12 +219,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to ci, the completion and any error are discarded.
+        /// If no handler is attached to GetTVEpisodesDetailedForTVShowByRangeCompleted, the completion and any error are discarded.
         /// </summary>
         private void OnGetTVEpisodesDetailedForTVShowByRangeOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.GetTVEpisodesDetailedForTVShowByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new GetTVEpisodesDetailedForTVShowByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodesDetailedForTVShowByRangeCompleted(this, new GetTVEpisodesDetailedForTVShowByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,12 +270,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to cj, the outcome is discarded.
+        /// If no handler is attached to GetTVEpisodesBasicForSeasonCompleted, the outcome is discarded.
         /// </summary>
         private void OnGetTVEpisodesBasicForSeasonOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.GetTVEpisodesBasicForSeasonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new GetTVEpisodesBasicForSeasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodesBasicForSeasonCompleted(this, new GetTVEpisodesBasicForSeasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,12 +321,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to ck, the outcome is discarded.
+        /// If no handler is attached to GetTVEpisodesDetailedForSeasonCompleted, the outcome is discarded.
         /// </summary>
         private void OnGetTVEpisodesDetailedForSeasonOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.GetTVEpisodesDetailedForSeasonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new GetTVEpisodesDetailedForSeasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodesDetailedForSeasonCompleted(this, new GetTVEpisodesDetailedForSeasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,12 +362,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to cl, the outcome is discarded.
+        /// If no handler is attached to GetTVEpisodeBasicByIdCompleted, the outcome is discarded.
         /// </summary>
         private void OnGetTVEpisodeBasicByIdOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.GetTVEpisodeBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new GetTVEpisodeBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodeBasicByIdCompleted(this, new GetTVEpisodeBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,12 +401,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to cm, the outcome is discarded.
+        /// If no handler is attached to GetTVEpisodeDetailedByIdCompleted, the outcome is discarded.
         /// </summary>
         private void OnGetTVEpisodeDetailedByIdOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.GetTVEpisodeDetailedByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new GetTVEpisodeDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTVEpisodeDetailedByIdCompleted(this, new GetTVEpisodeDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,12 +461,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to cn, the outcome is discarded.
+        /// If no handler is attached to GetMusicArtistsBasicByRangeCompleted, the outcome is discarded.
         /// </summary>
         private void OnGetMusicArtistsBasicByRangeOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.GetMusicArtistsBasicByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new GetMusicArtistsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicArtistsBasicByRangeCompleted(this, new GetMusicArtistsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,12 +500,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// If no handler is attached to co, the outcome is discarded.
+        /// If no handler is attached to GetMusicArtistBasicByIdCompleted, the outcome is discarded.
         /// </summary>
         private void OnGetMusicArtistBasicByIdOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.GetMusicArtistBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new GetMusicArtistBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicArtistBasicByIdCompleted(this, new GetMusicArtistBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -35,15 +35,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// not on a network thread.
         /// </summary>
         private void OnGetMusicArtistsDetailedOperationCompleted(object arg) {
-            // When cp is null, the completed call is dropped without a trace, and any error it
+            // When GetMusicArtistsDetailedCompleted is null, the completed call is dropped without a trace, and any error it
             // carried is lost as well.
-            if ((this.cp != null)) {
+            if ((this.GetMusicArtistsDetailedCompleted != null)) {
                 // The cast holds because every completion posted for this operation comes from
                 // InvokeAsync, which always passes InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied through unchanged. A failed call still
                 // raises the event, with Error set and Results not usable.
-                this.cp(this, new GetMusicArtistsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicArtistsDetailedCompleted(this, new GetMusicArtistsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,15 +104,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// The completion is raised only when cq is not null. Results from a call made with no
+        /// The completion is raised only when GetMusicArtistsDetailedByRangeCompleted is not null. Results from a call made with no
         /// handler attached are discarded.
         /// </summary>
         private void OnGetMusicArtistsDetailedByRangeOperationCompleted(object arg) {
             // A null check is enough here, since the completion is posted to a single context and
             // is not raced by this code.
-            if ((this.cq != null)) {
+            if ((this.GetMusicArtistsDetailedByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new GetMusicArtistsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicArtistsDetailedByRangeCompleted(this, new GetMusicArtistsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,10 +157,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// This is raised on the context that was captured at the InvokeAsync call.
         /// </summary>
         private void OnGetMusicArtistDetailedByIdOperationCompleted(object arg) {
-            // Nothing is raised while cr is null.
-            if ((this.cr != null)) {
+            // Nothing is raised while GetMusicArtistDetailedByIdCompleted is null.
+            if ((this.GetMusicArtistDetailedByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new GetMusicArtistDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicArtistDetailedByIdCompleted(this, new GetMusicArtistDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,10 +205,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Error, not thrown.
         /// </summary>
         private void OnGetMusicTrackCountOperationCompleted(object arg) {
-            // A missing handler in cs means the count result is thrown away.
-            if ((this.cs != null)) {
+            // A missing handler in GetMusicTrackCountCompleted means the count result is thrown away.
+            if ((this.GetMusicTrackCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new GetMusicTrackCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTrackCountCompleted(this, new GetMusicTrackCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,10 +262,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// This is posted back through the context that was captured at the call.
         /// </summary>
         private void OnGetMusicTracksBasicOperationCompleted(object arg) {
-            // The result is dropped when ct is null.
-            if ((this.ct != null)) {
+            // The result is dropped when GetMusicTracksBasicCompleted is null.
+            if ((this.GetMusicTracksBasicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new GetMusicTracksBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksBasicCompleted(this, new GetMusicTracksBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,10 +317,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Error and Cancelled pass through unchanged to the event arguments.
         /// </summary>
         private void OnGetMusicTracksDetailedOperationCompleted(object arg) {
-            // No event is raised while cu is null.
-            if ((this.cu != null)) {
+            // No event is raised while GetMusicTracksDetailedCompleted is null.
+            if ((this.GetMusicTracksDetailedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new GetMusicTracksDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksDetailedCompleted(this, new GetMusicTracksDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,10 +381,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Completion is marshalled to the caller's captured context.
         /// </summary>
         private void OnGetMusicTracksBasicByRangeOperationCompleted(object arg) {
-            // Results are discarded if cv is null.
-            if ((this.cv != null)) {
+            // Results are discarded if GetMusicTracksBasicByRangeCompleted is null.
+            if ((this.GetMusicTracksBasicByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new GetMusicTracksBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksBasicByRangeCompleted(this, new GetMusicTracksBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,10 +443,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Errors reach the handler through Error. The event is still raised.
         /// </summary>
         private void OnGetMusicTracksDetailedByRangeOperationCompleted(object arg) {
-            // Nothing is raised when cw is null.
-            if ((this.cw != null)) {
+            // Nothing is raised when GetMusicTracksDetailedByRangeCompleted is null.
+            if ((this.GetMusicTracksDetailedByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new GetMusicTracksDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksDetailedByRangeCompleted(this, new GetMusicTracksDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,10 +498,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// This runs on the context captured when InvokeAsync was called.
         /// </summary>
         private void OnGetMusicTracksBasicForAlbumOperationCompleted(object arg) {
-            // The result is dropped while cx is null.
-            if ((this.cx != null)) {
+            // The result is dropped while GetMusicTracksBasicForAlbumCompleted is null.
+            if ((this.GetMusicTracksBasicForAlbumCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new GetMusicTracksBasicForAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksBasicForAlbumCompleted(this, new GetMusicTracksBasicForAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,10 +552,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Completion is posted back to the caller's context.
         /// </summary>
         private void OnGetMusicTracksBasicForArtistOperationCompleted(object arg) {
-            // Nothing is raised when cy is null.
-            if ((this.cy != null)) {
+            // Nothing is raised when GetMusicTracksBasicForArtistCompleted is null.
+            if ((this.GetMusicTracksBasicForArtistCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new GetMusicTracksBasicForArtistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksBasicForArtistCompleted(this, new GetMusicTracksBasicForArtistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -29,17 +29,17 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
 
         /// <summary>
-        /// Runs when the async request finishes. When cz is null the result is dropped, including
+        /// Runs when the async request finishes. When GetMusicTracksDetailedForAlbumCompleted is null the result is dropped, including
         /// any error it carries.
         /// </summary>
         private void OnGetMusicTracksDetailedForAlbumOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.GetMusicTracksDetailedForAlbumCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds for any callback registered through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. On a
                 // failed or cancelled call Error or Cancelled is set instead of a usable result.
-                this.cz(this, new GetMusicTracksDetailedForAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksDetailedForAlbumCompleted(this, new GetMusicTracksDetailedForAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,17 +91,17 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// Raises da with the outcome. If da is null, nothing happens and the result and any error
+        /// Raises GetMusicTracksDetailedForArtistCompleted with the outcome. If GetMusicTracksDetailedForArtistCompleted is null, nothing happens and the result and any error
         /// are discarded.
         /// </summary>
         private void OnGetMusicTracksDetailedForArtistOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.GetMusicTracksDetailedForArtistCompleted != null)) {
                 // The argument always comes from InvokeAsync, so it is an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Error and Cancelled state is passed on untouched, so the receiver has to
                 // check it before using the result.
-                this.da(this, new GetMusicTracksDetailedForArtistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTracksDetailedForArtistCompleted(this, new GetMusicTracksDetailedForArtistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,16 +141,16 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// Completion is delivered to db only when db is non-null; otherwise the result is silently
+        /// Completion is delivered to GetMusicTrackBasicByIdCompleted only when GetMusicTrackBasicByIdCompleted is non-null; otherwise the result is silently
         /// lost.
         /// </summary>
         private void OnGetMusicTrackBasicByIdOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.GetMusicTrackBasicByIdCompleted != null)) {
                 // The cast holds because InvokeAsync is the only source of this callback's
                 // argument.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error and cancellation state is forwarded as received.
-                this.db(this, new GetMusicTrackBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTrackBasicByIdCompleted(this, new GetMusicTrackBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,14 +188,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// Nothing is raised when dc is null, so the outcome of the call is dropped.
+        /// Nothing is raised when GetMusicTrackDetailedByIdCompleted is null, so the outcome of the call is dropped.
         /// </summary>
         private void OnGetMusicTrackDetailedByIdOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.GetMusicTrackDetailedByIdCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled reach the handler unchanged.
-                this.dc(this, new GetMusicTrackDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicTrackDetailedByIdCompleted(this, new GetMusicTrackDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,14 +242,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// When dd is null the result is discarded.
+        /// When GetMusicGenresCompleted is null the result is discarded.
         /// </summary>
         private void OnGetMusicGenresOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.GetMusicGenresCompleted != null)) {
                 // The cast holds for arguments produced by InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completion state is forwarded as is.
-                this.dd(this, new GetMusicGenresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicGenresCompleted(this, new GetMusicGenresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,14 +306,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// A null de means the completion is not delivered.
+        /// A null GetMusicGenresByRangeCompleted means the completion is not delivered.
         /// </summary>
         private void OnGetMusicGenresByRangeOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.GetMusicGenresByRangeCompleted != null)) {
                 // The argument always originates from InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results and the error state pass through unchanged.
-                this.de(this, new GetMusicGenresByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicGenresByRangeCompleted(this, new GetMusicGenresByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,14 +349,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// The result is dropped when df is null.
+        /// The result is dropped when GetMusicGenresCountCompleted is null.
         /// </summary>
         private void OnGetMusicGenresCountOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.GetMusicGenresCountCompleted != null)) {
                 // The cast holds for callbacks registered through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error and cancellation flags are passed through.
-                this.df(this, new GetMusicGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicGenresCountCompleted(this, new GetMusicGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,14 +393,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// Nothing is raised when dg is null.
+        /// Nothing is raised when GetMusicCategoriesCompleted is null.
         /// </summary>
         private void OnGetMusicCategoriesOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.GetMusicCategoriesCompleted != null)) {
                 // The argument always comes from InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completion state is forwarded unchanged.
-                this.dg(this, new GetMusicCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMusicCategoriesCompleted(this, new GetMusicCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -435,14 +435,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// The result is discarded when dh is null.
+        /// The result is discarded when GetPictureCountCompleted is null.
         /// </summary>
         private void OnGetPictureCountOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.GetPictureCountCompleted != null)) {
                 // The cast holds for InvokeAsync callbacks.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on as received.
-                this.dh(this, new GetPictureCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPictureCountCompleted(this, new GetPictureCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,14 +487,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// No delivery happens when di is null.
+        /// No delivery happens when GetPicturesBasicCompleted is null.
         /// </summary>
         private void OnGetPicturesBasicOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.GetPicturesBasicCompleted != null)) {
                 // The argument is always from InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completion state is forwarded unchanged.
-                this.di(this, new GetPicturesBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPicturesBasicCompleted(this, new GetPicturesBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,14 +539,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// The result is dropped when dj is null.
+        /// The result is dropped when GetPicturesDetailedCompleted is null.
         /// </summary>
         private void OnGetPicturesDetailedOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.GetPicturesDetailedCompleted != null)) {
                 // The cast holds for InvokeAsync callbacks.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error state passes through.
-                this.dj(this, new GetPicturesDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPicturesDetailedCompleted(this, new GetPicturesDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -583,14 +583,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// Nothing is raised when dk is null.
+        /// Nothing is raised when GetPictureBasicByIdCompleted is null.
         /// </summary>
         private void OnGetPictureBasicByIdOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.GetPictureBasicByIdCompleted != null)) {
                 // The argument always comes from InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completion state is forwarded unchanged.
-                this.dk(this, new GetPictureBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPictureBasicByIdCompleted(this, new GetPictureBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -627,14 +627,14 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// The result is discarded when dl is null.
+        /// The result is discarded when GetPictureDetailedByIdCompleted is null.
         /// </summary>
         private void OnGetPictureDetailedByIdOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.GetPictureDetailedByIdCompleted != null)) {
                 // The cast holds for InvokeAsync callbacks.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded as received.
-                this.dl(this, new GetPictureDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPictureDetailedByIdCompleted(this, new GetPictureDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

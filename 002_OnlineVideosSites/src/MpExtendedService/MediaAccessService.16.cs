@@ -56,16 +56,16 @@ namespace OnlineVideos.Sites.MpExtendedService
         /// </summary>
         private void OnGetMoviesDetailedByRangeOperationCompleted(object arg)
         {
-            // If nothing is attached to eb, the completed result, including any error, is dropped
+            // If nothing is attached to GetMoviesDetailedByRangeCompleted, the completed result, including any error, is dropped
             // silently.
-            if ((this.eb != null))
+            if ((this.GetMoviesDetailedByRangeCompleted != null))
             {
                 // The argument is always the InvokeCompletedEventArgs built by the base class.
                 // Results stays unread here and is only exposed through the typed event args.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled pass through unchanged. A failed call does not throw here,
                 // so handlers must check Error before they read the result.
-                this.eb(this, new GetMoviesDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMoviesDetailedByRangeCompleted(this, new GetMoviesDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -130,12 +130,12 @@ namespace OnlineVideos.Sites.MpExtendedService
 
         private void OnGetMovieBasicByIdOperationCompleted(object arg)
         {
-            // Without a handler on ec, the result and any error are discarded.
-            if ((this.ec != null))
+            // Without a handler on GetMovieBasicByIdCompleted, the result and any error are discarded.
+            if ((this.GetMovieBasicByIdCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors arrive in the event args instead of being thrown.
-                this.ec(this, new GetMovieBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMovieBasicByIdCompleted(this, new GetMovieBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -170,11 +170,11 @@ namespace OnlineVideos.Sites.MpExtendedService
 
         private void OnGetMovieDetailedByIdOperationCompleted(object arg)
         {
-            // Without a handler on ed, the result is dropped.
-            if ((this.ed != null))
+            // Without a handler on GetMovieDetailedByIdCompleted, the result is dropped.
+            if ((this.GetMovieDetailedByIdCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new GetMovieDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMovieDetailedByIdCompleted(this, new GetMovieDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -568,6 +568,36 @@ namespace OnlineVideos.Sites.MpExtendedService
                     orderSpecified});
             // Null is possible because the array is nullable.
             return ((WebMusicAlbumBasic[])(results[0]));
+        }
+
+        public void GetMusicAlbumsBasicAsync(System.Nullable<int> provider, bool providerSpecified, string filter, System.Nullable<WebSortField> sort, bool sortSpecified, System.Nullable<WebSortOrder> order, bool orderSpecified)
+        {
+            this.GetMusicAlbumsBasicAsync(provider, providerSpecified, filter, sort, sortSpecified, order, orderSpecified, null);
+        }
+
+        public void GetMusicAlbumsBasicAsync(System.Nullable<int> provider, bool providerSpecified, string filter, System.Nullable<WebSortField> sort, bool sortSpecified, System.Nullable<WebSortOrder> order, bool orderSpecified, object userState)
+        {
+            if ((this.GetMusicAlbumsBasicOperationCompleted == null))
+            {
+                this.GetMusicAlbumsBasicOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMusicAlbumsBasicOperationCompleted);
+            }
+            this.InvokeAsync("GetMusicAlbumsBasic", new object[] {
+                    provider,
+                    providerSpecified,
+                    filter,
+                    sort,
+                    sortSpecified,
+                    order,
+                    orderSpecified}, this.GetMusicAlbumsBasicOperationCompleted, userState);
+        }
+
+        private void OnGetMusicAlbumsBasicOperationCompleted(object arg)
+        {
+            if ((this.em != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.em(this, new GetMusicAlbumsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

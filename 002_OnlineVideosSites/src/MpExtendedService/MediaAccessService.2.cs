@@ -60,6 +60,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFilterValuesCountCompletedEventHandler ac;
+        
         /// <remarks/>
         public event GetFilterValuesCompletedEventHandler GetFilterValuesCompleted {
             // Same add pattern as GetFilterValuesCountCompleted. Adding one handler twice puts it
@@ -87,6 +89,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFilterValuesCompletedEventHandler ad;
         
         /// <remarks/>
         public event GetFilterValuesByRangeCompletedEventHandler GetFilterValuesByRangeCompleted {
@@ -116,6 +120,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFilterValuesByRangeCompletedEventHandler ae;
+        
         /// <remarks/>
         public event CreateFilterStringCompletedEventHandler CreateFilterStringCompleted {
             // Only this event's field is swapped. The other events on this client have separate
@@ -144,6 +150,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private CreateFilterStringCompletedEventHandler af;
+        
         /// <remarks/>
         public event GetFilterOperatorsCompletedEventHandler GetFilterOperatorsCompleted {
             // A null value adds nothing, and the field keeps its previous reference.
@@ -170,6 +178,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFilterOperatorsCompletedEventHandler ag;
         
         /// <remarks/>
         public event GetTVShowCategoriesCompletedEventHandler GetTVShowCategoriesCompleted {
@@ -199,6 +209,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetTVShowCategoriesCompletedEventHandler ah;
+        
         /// <remarks/>
         public event GetTVShowGenresCompletedEventHandler GetTVShowGenresCompleted {
             // Combining is done on check2, not check. The two hold the same reference at this
@@ -226,6 +238,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetTVShowGenresCompletedEventHandler ai;
         
         /// <remarks/>
         public event GetTVShowGenresByRangeCompletedEventHandler GetTVShowGenresByRangeCompleted {
@@ -256,6 +270,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetTVShowGenresByRangeCompletedEventHandler aj;
+        
         /// <remarks/>
         public event GetTVShowGenresCountCompletedEventHandler GetTVShowGenresCountCompleted {
             // Adding from inside a running handler is allowed. The running invocation works on its
@@ -283,6 +299,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetTVShowGenresCountCompletedEventHandler ak;
         
         /// <remarks/>
         public event GetTVShowActorsCompletedEventHandler GetTVShowActorsCompleted {
@@ -312,6 +330,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetTVShowActorsCompletedEventHandler al;
+        
         /// <remarks/>
         public event GetTVShowActorsByRangeCompletedEventHandler GetTVShowActorsByRangeCompleted {
             // Same add pattern, keeping insertion order across concurrent subscribers. The order
@@ -339,6 +359,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetTVShowActorsByRangeCompletedEventHandler am;
+        
         /// <remarks/>
         public event GetTVShowActorCountCompletedEventHandler GetTVShowActorCountCompleted {
             // Same add pattern as the count events above.
@@ -364,6 +386,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetTVShowActorCountCompletedEventHandler an;
         
         /// <remarks/>
         public event GetFileSystemDriveCountCompletedEventHandler GetFileSystemDriveCountCompleted {
@@ -391,6 +415,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFileSystemDriveCountCompletedEventHandler ao;
+        
         /// <remarks/>
         public event GetFileSystemDrivesCompletedEventHandler GetFileSystemDrivesCompleted {
             // Same add pattern. A duplicate subscription produces duplicate invocations.
@@ -416,6 +442,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFileSystemDrivesCompletedEventHandler ap;
         
         /// <remarks/>
         public event GetFileSystemDrivesByRangeCompletedEventHandler GetFileSystemDrivesByRangeCompleted {
@@ -443,6 +471,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFileSystemDrivesByRangeCompletedEventHandler aq;
+        
         /// <remarks/>
         public event GetFileSystemFoldersCompletedEventHandler GetFileSystemFoldersCompleted {
             // Same add pattern. A failed exchange retries with the value it observed.
@@ -468,6 +498,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFileSystemFoldersCompletedEventHandler ar;
         
         /// <remarks/>
         public event GetFileSystemFoldersByRangeCompletedEventHandler GetFileSystemFoldersByRangeCompleted {
@@ -495,6 +527,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFileSystemFoldersByRangeCompletedEventHandler at;
+        
         /// <remarks/>
         public event GetFileSystemFilesCompletedEventHandler GetFileSystemFilesCompleted {
             // Same add pattern. Concurrent adds are all kept.
@@ -521,6 +555,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFileSystemFilesCompletedEventHandler au;
+        
         /// <remarks/>
         public event GetFileSystemFilesByRangeCompletedEventHandler GetFileSystemFilesByRangeCompleted {
             // Same add pattern as GetFileSystemFilesCompleted.
@@ -546,6 +582,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFileSystemFilesByRangeCompletedEventHandler av;
         
         /// <remarks/>
         public event GetFileSystemFilesAndFoldersCompletedEventHandler GetFileSystemFilesAndFoldersCompleted {
@@ -574,6 +612,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFileSystemFilesAndFoldersCompletedEventHandler aw;
+        
         /// <remarks/>
         public event GetFileSystemFilesAndFoldersByRangeCompletedEventHandler GetFileSystemFilesAndFoldersByRangeCompleted {
             // Same add pattern, with order kept by insertion.
@@ -599,6 +639,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFileSystemFilesAndFoldersByRangeCompletedEventHandler ax;
         
         /// <remarks/>
         public event GetFileSystemFilesAndFoldersCountCompletedEventHandler GetFileSystemFilesAndFoldersCountCompleted {
@@ -626,6 +668,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFileSystemFilesAndFoldersCountCompletedEventHandler ay;
+        
         /// <remarks/>
         public event GetFileSystemFilesCountCompletedEventHandler GetFileSystemFilesCountCompleted {
             // Same add pattern as the other count events.
@@ -651,6 +695,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFileSystemFilesCountCompletedEventHandler az;
         
         /// <remarks/>
         public event GetFileSystemFoldersCountCompletedEventHandler GetFileSystemFoldersCountCompleted {
@@ -678,6 +724,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
             }
         }
         
+        private GetFileSystemFoldersCountCompletedEventHandler ba;
+        
         /// <remarks/>
         public event GetFileSystemDriveBasicByIdCompletedEventHandler GetFileSystemDriveBasicByIdCompleted {
             // Same add pattern, with the reference compare ending the loop.
@@ -703,6 +751,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFileSystemDriveBasicByIdCompletedEventHandler bb;
         
         /// <remarks/>
         public event GetFileSystemFolderBasicByIdCompletedEventHandler GetFileSystemFolderBasicByIdCompleted {
@@ -730,6 +780,8 @@ namespace OnlineVideos.Sites.MpExtendedService {
                 while ((object)check != (object)check2);
             }
         }
+        
+        private GetFileSystemFolderBasicByIdCompletedEventHandler bc;
     }
 }
 

@@ -1,10 +1,5 @@
 namespace OnlineVideos.Sites.MpExtendedService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SoapEndpoint", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WebObject))]
     public partial class MediaAccessService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mpextended.github.com/IMediaAccessService/GetPlaylistItemsByRange", RequestNamespace="http://mpextended.github.com", ResponseNamespace="http://mpextended.github.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -52,9 +47,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetPlaylistItemsByRangeOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.GetPlaylistItemsByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new GetPlaylistItemsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPlaylistItemsByRangeCompleted(this, new GetPlaylistItemsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +81,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetPlaylistItemsCountOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.GetPlaylistItemsCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new GetPlaylistItemsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPlaylistItemsCountCompleted(this, new GetPlaylistItemsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +125,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnAddPlaylistItemOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.AddPlaylistItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new AddPlaylistItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPlaylistItemCompleted(this, new AddPlaylistItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +169,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnAddPlaylistItemsOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.AddPlaylistItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new AddPlaylistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPlaylistItemsCompleted(this, new AddPlaylistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +207,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnRemovePlaylistItemOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.RemovePlaylistItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new RemovePlaylistItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemovePlaylistItemCompleted(this, new RemovePlaylistItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,11 +236,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
             remove { this.ee -= value; }
         }
         
+        private GetMovieGenresCompletedEventHandler ee;
+        
         /// <remarks/>
         public event GetMovieGenresByRangeCompletedEventHandler GetMovieGenresByRangeCompleted {
             add { this.ef += value; }
             remove { this.ef -= value; }
         }
+        
+        private GetMovieGenresByRangeCompletedEventHandler ef;
         
         /// <remarks/>
         public event GetMovieGenresCountCompletedEventHandler GetMovieGenresCountCompleted {
@@ -253,11 +252,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
             remove { this.eg -= value; }
         }
         
+        private GetMovieGenresCountCompletedEventHandler eg;
+        
         /// <remarks/>
         public event GetMovieCategoriesCompletedEventHandler GetMovieCategoriesCompleted {
             add { this.eh += value; }
             remove { this.eh -= value; }
         }
+        
+        private GetMovieCategoriesCompletedEventHandler eh;
         
         /// <remarks/>
         public event GetMovieActorsCompletedEventHandler GetMovieActorsCompleted {
@@ -265,11 +268,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
             remove { this.ei -= value; }
         }
         
+        private GetMovieActorsCompletedEventHandler ei;
+        
         /// <remarks/>
         public event GetMovieActorsByRangeCompletedEventHandler GetMovieActorsByRangeCompleted {
             add { this.ej += value; }
             remove { this.ej -= value; }
         }
+        
+        private GetMovieActorsByRangeCompletedEventHandler ej;
         
         /// <remarks/>
         public event GetMovieActorCountCompletedEventHandler GetMovieActorCountCompleted {
@@ -277,11 +284,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
             remove { this.ek -= value; }
         }
         
+        private GetMovieActorCountCompletedEventHandler ek;
+        
         /// <remarks/>
         public event GetMusicAlbumCountCompletedEventHandler GetMusicAlbumCountCompleted {
             add { this.el += value; }
             remove { this.el -= value; }
         }
+        
+        private GetMusicAlbumCountCompletedEventHandler el;
         
         /// <remarks/>
         public event GetMusicAlbumsBasicCompletedEventHandler GetMusicAlbumsBasicCompleted {
@@ -289,11 +300,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
             remove { this.em -= value; }
         }
         
+        private GetMusicAlbumsBasicCompletedEventHandler em;
+        
         /// <remarks/>
         public event GetMusicAlbumsBasicByRangeCompletedEventHandler GetMusicAlbumsBasicByRangeCompleted {
             add { this.en += value; }
             remove { this.en -= value; }
         }
+        
+        private GetMusicAlbumsBasicByRangeCompletedEventHandler en;
         
         /// <remarks/>
         public event GetMusicAlbumsBasicForArtistCompletedEventHandler GetMusicAlbumsBasicForArtistCompleted {
@@ -301,22 +316,30 @@ namespace OnlineVideos.Sites.MpExtendedService {
             remove { this.eo -= value; }
         }
         
+        private GetMusicAlbumsBasicForArtistCompletedEventHandler eo;
+        
         /// <remarks/>
         public event GetMusicAlbumBasicByIdCompletedEventHandler GetMusicAlbumBasicByIdCompleted {
             add { this.ep += value; }
             remove { this.ep -= value; }
         }
+        
+        private GetMusicAlbumBasicByIdCompletedEventHandler ep;
 
         /// <remarks/>
         public event GetMusicArtistCountCompletedEventHandler GetMusicArtistCountCompleted {
             add { this.eq += value; }
             remove { this.eq -= value; }
         }
+        
+        private GetMusicArtistCountCompletedEventHandler eq;
 
         /// <remarks/>
         public event GetMusicArtistsBasicCompletedEventHandler GetMusicArtistsBasicCompleted {
             add { this.er += value; }
             remove { this.er -= value; }
         }
+        
+        private GetMusicArtistsBasicCompletedEventHandler er;
     }
 }

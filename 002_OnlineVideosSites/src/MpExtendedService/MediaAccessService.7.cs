@@ -31,15 +31,15 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// the UI thread.
         /// </summary>
         private void OnRemovePlaylistItemsOperationCompleted(object arg) {
-            // If y is null, the result, any error and the cancellation flag are all dropped, and
+            // If RemovePlaylistItemsCompleted is null, the result, any error and the cancellation flag are all dropped, and
             // the caller receives nothing.
-            if ((this.y != null)) {
+            if ((this.RemovePlaylistItemsCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so this cast
                 // only fails if the method is wired to some other source.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unread. Reading it on the event args will raise the
                 // stored error if the call failed or was cancelled.
-                this.y(this, new RemovePlaylistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemovePlaylistItemsCompleted(this, new RemovePlaylistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -94,10 +94,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// args and re-wrap them in the typed args for this call.
         /// </summary>
         private void OnMovePlaylistItemOperationCompleted(object arg) {
-            // If z is null, the completion is silently discarded.
-            if ((this.z != null)) {
+            // If MovePlaylistItemCompleted is null, the completion is silently discarded.
+            if ((this.MovePlaylistItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new MovePlaylistItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MovePlaylistItemCompleted(this, new MovePlaylistItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,13 +136,13 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// The handler's work is done only when aa is not null.
+        /// The handler's work is done only when CreatePlaylistCompleted is not null.
         /// </summary>
         private void OnCreatePlaylistOperationCompleted(object arg) {
-            // If aa is null, nothing observes the outcome, including errors.
-            if ((this.aa != null)) {
+            // If CreatePlaylistCompleted is null, nothing observes the outcome, including errors.
+            if ((this.CreatePlaylistCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new CreatePlaylistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePlaylistCompleted(this, new CreatePlaylistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,13 +179,13 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         /// <summary>
-        /// The completion is forwarded only through ab.
+        /// The completion is forwarded only through DeletePlaylistCompleted.
         /// </summary>
         private void OnDeletePlaylistOperationCompleted(object arg) {
-            // If ab is null, the result of the delete is discarded.
-            if ((this.ab != null)) {
+            // If DeletePlaylistCompleted is null, the result of the delete is discarded.
+            if ((this.DeletePlaylistCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new DeletePlaylistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePlaylistCompleted(this, new DeletePlaylistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
        

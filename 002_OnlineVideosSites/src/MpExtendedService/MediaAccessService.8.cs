@@ -14,13 +14,13 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// are dropped without notice.
         /// </summary>
         private void OnGetTVShowGenresCountOperationCompleted(object arg) {
-            if ((this.GetTVShowGenresCountCompleted != null)) {
+            if ((this.ak != null)) {
                 // The cast relies on SoapHttpClientProtocol always passing an
                 // InvokeCompletedEventArgs to the callback. When Error is set or Cancelled is
                 // true, reading Result on the typed args throws, so handlers must check those
                 // first.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVShowGenresCountCompleted(this, new GetTVShowGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new GetTVShowGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +78,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// just as it can for the blocking call.
         /// </summary>
         private void OnGetTVShowActorsOperationCompleted(object arg) {
-            if ((this.GetTVShowActorsCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVShowActorsCompleted(this, new GetTVShowActorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new GetTVShowActorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Handlers need to check Error and Cancelled before reading the typed result.
         /// </summary>
         private void OnGetTVShowActorsByRangeOperationCompleted(object arg) {
-            if ((this.GetTVShowActorsByRangeCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVShowActorsByRangeCompleted(this, new GetTVShowActorsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new GetTVShowActorsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVShowActorCountOperationCompleted(object arg) {
-            if ((this.GetTVShowActorCountCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTVShowActorCountCompleted(this, new GetTVShowActorCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new GetTVShowActorCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemDriveCountOperationCompleted(object arg) {
-            if ((this.GetFileSystemDriveCountCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileSystemDriveCountCompleted(this, new GetFileSystemDriveCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new GetFileSystemDriveCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemDrivesOperationCompleted(object arg) {
-            if ((this.GetFileSystemDrivesCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileSystemDrivesCompleted(this, new GetFileSystemDrivesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new GetFileSystemDrivesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemDrivesByRangeOperationCompleted(object arg) {
-            if ((this.GetFileSystemDrivesByRangeCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileSystemDrivesByRangeCompleted(this, new GetFileSystemDrivesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new GetFileSystemDrivesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFoldersOperationCompleted(object arg) {
-            if ((this.GetFileSystemFoldersCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileSystemFoldersCompleted(this, new GetFileSystemFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new GetFileSystemFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFoldersByRangeOperationCompleted(object arg) {
-            if ((this.GetFileSystemFoldersByRangeCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileSystemFoldersByRangeCompleted(this, new GetFileSystemFoldersByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new GetFileSystemFoldersByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,9 +440,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFilesOperationCompleted(object arg) {
-            if ((this.GetFileSystemFilesCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileSystemFilesCompleted(this, new GetFileSystemFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new GetFileSystemFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -497,9 +497,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// are discarded.
         /// </summary>
         private void OnGetFileSystemFilesByRangeOperationCompleted(object arg) {
-            if ((this.GetFileSystemFilesByRangeCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFileSystemFilesByRangeCompleted(this, new GetFileSystemFilesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new GetFileSystemFilesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
