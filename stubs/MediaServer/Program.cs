@@ -13,9 +13,8 @@ namespace MediaServer
             using (var host = new MediaServerHost(library, port))
             {
                 host.Start();
-                Console.WriteLine("Serving " + Path.GetFullPath(library) + " at " + host.BaseUrl + " (Enter or Ctrl+C stops)");
-                if (Console.ReadLine() == null)
-                    System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+                Console.WriteLine("Serving " + Path.GetFullPath(library) + " at " + host.BaseUrl + " (Ctrl+C stops)");
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
             }
         }
     }
