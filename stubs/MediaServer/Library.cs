@@ -67,15 +67,12 @@ namespace MediaServer
         [XmlArrayItem("Setting")] public List<Pair> Settings = new List<Pair>();
         [XmlArrayItem("Profile")] public List<Profile> Profiles = new List<Profile>();
 
-        [XmlIgnore] public string Folder;
-
         public static Library Load(string folder)
         {
             folder = Path.GetFullPath(folder);
             Library library;
             using (var stream = File.OpenRead(Path.Combine(folder, "library.xml")))
                 library = (Library)new XmlSerializer(typeof(Library)).Deserialize(stream);
-            library.Folder = folder;
             foreach (var item in library.AllItems())
                 foreach (var file in item.Files)
                     file.Path = Path.Combine(folder, file.Path);
@@ -102,7 +99,6 @@ namespace MediaServer
                 case "MusicAlbum": return Albums;
                 case "MusicTrack": return Tracks;
                 case "Picture": return Pictures;
-                case "Playlist": return Playlists;
                 default: return new List<Item>();
             }
         }
