@@ -52,9 +52,10 @@ namespace MediaServer
 
         IEnumerable<WebFilesystemItem> FilesAndFolders(string id, WebSortField? sort, WebSortOrder? order)
         {
-            if (Folders(id) == null)
+            var folders = Folders(id);
+            if (folders == null)
                 return null;
-            var all = Folders(id).Select(f => To<WebFilesystemItem>(f, WebMediaType.Folder)).Concat(Files(id).Select(f => To<WebFilesystemItem>(f, WebMediaType.File)));
+            var all = folders.Select(f => To<WebFilesystemItem>(f, WebMediaType.Folder)).Concat(Files(id).Select(f => To<WebFilesystemItem>(f, WebMediaType.File)));
             return Library.Sort(all, i => i.Title, sort != null, order == WebSortOrder.Desc);
         }
 
@@ -78,16 +79,6 @@ namespace MediaServer
             }
         }
 
-        static T[] ListOrNull<T>(IEnumerable<Item> items, WebMediaType type, WebSortField? sort, WebSortOrder? order) where T : class, new()
-        {
-            return items == null ? null : List<T>(items, type, null, sort, order);
-        }
-
-        static T[] RangeOrNull<T>(IEnumerable<T> items, int start, int end)
-        {
-            return items == null ? null : Library.Range(items, start, end).ToArray();
-        }
-
         static WebIntResult CountOrNull<T>(IEnumerable<T> items)
         {
             return items == null ? null : new WebIntResult { Result = items.Count() };
@@ -97,14 +88,14 @@ namespace MediaServer
         public WebIntResult GetFileSystemDriveCount(int? provider) => Count(Drives);
         public WebDriveBasic[] GetFileSystemDrives(int? provider, WebSortField? sort, WebSortOrder? order) => List<WebDriveBasic>(Drives, WebMediaType.Drive, null, sort, order);
         public WebDriveBasic[] GetFileSystemDrivesByRange(int? provider, int start, int end, WebSortField? sort, WebSortOrder? order) => Range<WebDriveBasic>(Drives, WebMediaType.Drive, start, end, null, sort, order);
-        public WebFolderBasic[] GetFileSystemFolders(int? provider, string id, WebSortField? sort, WebSortOrder? order) => ListOrNull<WebFolderBasic>(Folders(id), WebMediaType.Folder, sort, order);
-        public WebFolderBasic[] GetFileSystemFoldersByRange(int? provider, string id, int start, int end, WebSortField? sort, WebSortOrder? order) => RangeOrNull(GetFileSystemFolders(provider, id, sort, order), start, end);
+        public WebFolderBasic[] GetFileSystemFolders(int? provider, string id, WebSortField? sort, WebSortOrder? order) => List<WebFolderBasic>(Folders(id), WebMediaType.Folder, null, sort, order);
+        public WebFolderBasic[] GetFileSystemFoldersByRange(int? provider, string id, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(GetFileSystemFolders(provider, id, sort, order), start, end);
         public WebIntResult GetFileSystemFoldersCount(int? provider, string id) => CountOrNull(Folders(id));
-        public WebFileBasic[] GetFileSystemFiles(int? provider, string id, WebSortField? sort, WebSortOrder? order) => ListOrNull<WebFileBasic>(Files(id), WebMediaType.File, sort, order);
-        public WebFileBasic[] GetFileSystemFilesByRange(int? provider, string id, int start, int end, WebSortField? sort, WebSortOrder? order) => RangeOrNull(GetFileSystemFiles(provider, id, sort, order), start, end);
+        public WebFileBasic[] GetFileSystemFiles(int? provider, string id, WebSortField? sort, WebSortOrder? order) => List<WebFileBasic>(Files(id), WebMediaType.File, null, sort, order);
+        public WebFileBasic[] GetFileSystemFilesByRange(int? provider, string id, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(GetFileSystemFiles(provider, id, sort, order), start, end);
         public WebIntResult GetFileSystemFilesCount(int? provider, string id) => CountOrNull(Files(id));
         public WebFilesystemItem[] GetFileSystemFilesAndFolders(int? provider, string id, WebSortField? sort, WebSortOrder? order) => FilesAndFolders(id, sort, order)?.ToArray();
-        public WebFilesystemItem[] GetFileSystemFilesAndFoldersByRange(int? provider, string id, int start, int end, WebSortField? sort, WebSortOrder? order) => RangeOrNull(FilesAndFolders(id, sort, order), start, end);
+        public WebFilesystemItem[] GetFileSystemFilesAndFoldersByRange(int? provider, string id, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(FilesAndFolders(id, sort, order), start, end);
         public WebIntResult GetFileSystemFilesAndFoldersCount(int? provider, string id) => CountOrNull(FilesAndFolders(id, null, null));
         public WebDriveBasic GetFileSystemDriveBasicById(int? provider, string id) => To<WebDriveBasic>(Find(WebMediaType.Drive, id), WebMediaType.Drive);
         public WebFolderBasic GetFileSystemFolderBasicById(int? provider, string id) => To<WebFolderBasic>(Find(WebMediaType.Folder, id), WebMediaType.Folder);
@@ -171,7 +162,7 @@ namespace MediaServer
             return items == null ? null : Library.Sort(items, i => i.Title, sort != null, order == WebSortOrder.Desc).ToArray();
         }
 
-        public WebPlaylistItem[] GetPlaylistItemsByRange(int? provider, string playlistId, int start, int end, WebSortField? sort, WebSortOrder? order) => RangeOrNull(GetPlaylistItems(provider, playlistId, sort, order), start, end);
+        public WebPlaylistItem[] GetPlaylistItemsByRange(int? provider, string playlistId, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(GetPlaylistItems(provider, playlistId, sort, order), start, end);
 
         public WebIntResult GetPlaylistItemsCount(int? provider, string playlistId) => CountOrNull(PlaylistItems(playlistId));
 

@@ -177,9 +177,12 @@ namespace MediaServer
         }
 
         // start and end are zero-based and both included; past the end gives what is there.
-        public static IEnumerable<T> Range<T>(IEnumerable<T> items, int start, int end)
+        // A list that is not there (null) stays null.
+        public static T[] Range<T>(IEnumerable<T> items, int start, int end)
         {
-            return items.Skip(start).Take(Math.Max(0, end - start + 1));
+            return items?.Skip(start).Take(Math.Max(0, end - start + 1)).ToArray();
         }
+
+        public static string ServiceVersion => typeof(Library).Assembly.GetName().Version.ToString();
     }
 }

@@ -38,14 +38,15 @@ namespace MediaServer
             return Library.Sort(items, i => i.Title, sort != null, order == WebSortOrder.Desc);
         }
 
+        // A list that is not there (null) stays null.
         static T[] List<T>(IEnumerable<Item> items, WebMediaType type, string filter, WebSortField? sort, WebSortOrder? order) where T : class, new()
         {
-            return Sort(Library.Filter(items, filter), sort, order).Select(i => To<T>(i, type)).ToArray();
+            return items == null ? null : Sort(Library.Filter(items, filter), sort, order).Select(i => To<T>(i, type)).ToArray();
         }
 
         static T[] Range<T>(IEnumerable<Item> items, WebMediaType type, int start, int end, string filter, WebSortField? sort, WebSortOrder? order) where T : class, new()
         {
-            return Library.Range(List<T>(items, type, filter, sort, order), start, end).ToArray();
+            return Library.Range(List<T>(items, type, filter, sort, order), start, end);
         }
 
         static WebIntResult Count(IEnumerable<Item> items, string filter = null)
@@ -98,7 +99,7 @@ namespace MediaServer
 
         public WebMediaServiceDescription GetServiceDescription()
         {
-            return new WebMediaServiceDescription { ApiVersion = 4, ServiceVersion = typeof(MediaAccessHandlers).Assembly.GetName().Version.ToString() };
+            return new WebMediaServiceDescription { ApiVersion = 4, ServiceVersion = Library.ServiceVersion };
         }
 
         public WebBoolResult TestConnection()
@@ -115,11 +116,11 @@ namespace MediaServer
         public WebMovieBasic GetMovieBasicById(int? provider, string id) => ById<WebMovieBasic>(library.Movies, WebMediaType.Movie, id);
         public WebMovieDetailed GetMovieDetailedById(int? provider, string id) => ById<WebMovieDetailed>(library.Movies, WebMediaType.Movie, id);
         public WebGenre[] GetMovieGenres(int? provider, WebSortField? sort, WebSortOrder? order) => Genres(library.Movies, sort, order);
-        public WebGenre[] GetMovieGenresByRange(int? provider, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(Genres(library.Movies, sort, order), start, end).ToArray();
+        public WebGenre[] GetMovieGenresByRange(int? provider, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(Genres(library.Movies, sort, order), start, end);
         public WebIntResult GetMovieGenresCount(int? provider) => Count(Values(library.Movies, i => i.Genres));
         public WebCategory[] GetMovieCategories(int? provider, WebSortField? sort, WebSortOrder? order) => Categories(library.Movies, sort, order);
         public WebActor[] GetMovieActors(int? provider, string filter, WebSortField? sort, WebSortOrder? order) => Actors(library.Movies, filter, sort, order);
-        public WebActor[] GetMovieActorsByRange(int? provider, int start, int end, string filter, WebSortField? sort, WebSortOrder? order) => Library.Range(Actors(library.Movies, filter, sort, order), start, end).ToArray();
+        public WebActor[] GetMovieActorsByRange(int? provider, int start, int end, string filter, WebSortField? sort, WebSortOrder? order) => Library.Range(Actors(library.Movies, filter, sort, order), start, end);
         public WebIntResult GetMovieActorCount(int? provider, string filter) => Count(Values(library.Movies, i => i.Actors), filter);
 
         // TV shows, seasons and episodes
@@ -152,10 +153,10 @@ namespace MediaServer
         public WebTVEpisodeDetailed GetTVEpisodeDetailedById(int? provider, string id) => ById<WebTVEpisodeDetailed>(library.Episodes, WebMediaType.TVEpisode, id);
         public WebCategory[] GetTVShowCategories(int? provider) => Categories(library.Shows);
         public WebGenre[] GetTVShowGenres(int? provider, WebSortField? sort, WebSortOrder? order) => Genres(library.Shows, sort, order);
-        public WebGenre[] GetTVShowGenresByRange(int? provider, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(Genres(library.Shows, sort, order), start, end).ToArray();
+        public WebGenre[] GetTVShowGenresByRange(int? provider, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(Genres(library.Shows, sort, order), start, end);
         public WebIntResult GetTVShowGenresCount(int? provider) => Count(Values(library.Shows, i => i.Genres));
         public WebActor[] GetTVShowActors(int? provider, string filter, WebSortField? sort, WebSortOrder? order) => Actors(library.Shows, filter, sort, order);
-        public WebActor[] GetTVShowActorsByRange(int? provider, int start, int end, string filter, WebSortField? sort, WebSortOrder? order) => Library.Range(Actors(library.Shows, filter, sort, order), start, end).ToArray();
+        public WebActor[] GetTVShowActorsByRange(int? provider, int start, int end, string filter, WebSortField? sort, WebSortOrder? order) => Library.Range(Actors(library.Shows, filter, sort, order), start, end);
         public WebIntResult GetTVShowActorCount(int? provider, string filter) => Count(Values(library.Shows, i => i.Actors), filter);
 
         // Music
@@ -178,7 +179,7 @@ namespace MediaServer
         public WebMusicTrackBasic GetMusicTrackBasicById(int? provider, string id) => ById<WebMusicTrackBasic>(library.Tracks, WebMediaType.MusicTrack, id);
         public WebMusicTrackDetailed GetMusicTrackDetailedById(int? provider, string id) => ById<WebMusicTrackDetailed>(library.Tracks, WebMediaType.MusicTrack, id);
         public WebGenre[] GetMusicGenres(int? provider, WebSortField? sort, WebSortOrder? order) => Genres(library.Tracks, sort, order);
-        public WebGenre[] GetMusicGenresByRange(int? provider, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(Genres(library.Tracks, sort, order), start, end).ToArray();
+        public WebGenre[] GetMusicGenresByRange(int? provider, int start, int end, WebSortField? sort, WebSortOrder? order) => Library.Range(Genres(library.Tracks, sort, order), start, end);
         public WebIntResult GetMusicGenresCount(int? provider) => Count(Values(library.Tracks, i => i.Genres));
         public WebCategory[] GetMusicCategories(int? provider) => Categories(library.Tracks);
 
@@ -230,7 +231,7 @@ namespace MediaServer
 
         public string[] GetFilterValuesByRange(int? provider, int start, int end, WebMediaType mediaType, string filterField, string op, int? limit, WebSortOrder? order)
         {
-            return Library.Range(FilterValues(mediaType, filterField, op, limit, order), start, end).ToArray();
+            return Library.Range(FilterValues(mediaType, filterField, op, limit, order), start, end);
         }
 
         // Search: items of every kind whose title holds the text, without case.
@@ -243,7 +244,7 @@ namespace MediaServer
 
         public WebSearchResult[] SearchResultsByRange(string text, int start, int end)
         {
-            return Library.Range(Search(text), start, end).ToArray();
+            return Library.Range(Search(text), start, end);
         }
     }
 }

@@ -65,7 +65,7 @@ namespace MediaServer
 
         public WebChannelGroup[] GetGroupsByRange(int start, int end, WebSortField? sort, WebSortOrder? order)
         {
-            return Library.Range(Groups(false, sort, order), start, end).ToArray();
+            return Library.Range(Groups(false, sort, order), start, end);
         }
 
         public WebChannelGroup GetGroupById(int groupId)
@@ -85,7 +85,7 @@ namespace MediaServer
 
         public WebChannelBasic[] GetChannelsBasicByRange(int start, int end, int? groupId, WebSortField? sort, WebSortOrder? order)
         {
-            return Library.Range(Channels<WebChannelBasic>(false, groupId, sort, order), start, end).ToArray();
+            return Library.Range(Channels<WebChannelBasic>(false, groupId, sort, order), start, end);
         }
 
         public WebChannelDetailed[] GetChannelsDetailed(int? groupId, WebSortField? sort, WebSortOrder? order)
@@ -95,7 +95,7 @@ namespace MediaServer
 
         public WebChannelDetailed[] GetChannelsDetailedByRange(int start, int end, int? groupId, WebSortField? sort, WebSortOrder? order)
         {
-            return Library.Range(Channels<WebChannelDetailed>(false, groupId, sort, order), start, end).ToArray();
+            return Library.Range(Channels<WebChannelDetailed>(false, groupId, sort, order), start, end);
         }
 
         public WebChannelState[] GetAllChannelStatesForGroup(int groupId, string userName)
@@ -115,7 +115,7 @@ namespace MediaServer
 
         public WebChannelGroup[] GetRadioGroupsByRange(int start, int end, WebSortField? sort, WebSortOrder? order)
         {
-            return Library.Range(Groups(true, sort, order), start, end).ToArray();
+            return Library.Range(Groups(true, sort, order), start, end);
         }
 
         public WebChannelGroup GetRadioGroupById(int groupId)
@@ -135,7 +135,7 @@ namespace MediaServer
 
         public WebChannelBasic[] GetRadioChannelsBasicByRange(int start, int end, int? groupId, WebSortField? sort, WebSortOrder? order)
         {
-            return Library.Range(Channels<WebChannelBasic>(true, groupId, sort, order), start, end).ToArray();
+            return Library.Range(Channels<WebChannelBasic>(true, groupId, sort, order), start, end);
         }
 
         public WebChannelDetailed[] GetRadioChannelsDetailed(int? groupId, WebSortField? sort, WebSortOrder? order)
@@ -145,7 +145,7 @@ namespace MediaServer
 
         public WebChannelDetailed[] GetRadioChannelsDetailedByRange(int start, int end, int? groupId, WebSortField? sort, WebSortOrder? order)
         {
-            return Library.Range(Channels<WebChannelDetailed>(true, groupId, sort, order), start, end).ToArray();
+            return Library.Range(Channels<WebChannelDetailed>(true, groupId, sort, order), start, end);
         }
 
         public WebChannelState[] GetAllRadioChannelStatesForGroup(int groupId, string userName)
@@ -196,7 +196,7 @@ namespace MediaServer
 
         public WebTVServiceDescription GetServiceDescription()
         {
-            return new WebTVServiceDescription { ApiVersion = 4, ServiceVersion = typeof(TVAccessHandlers).Assembly.GetName().Version.ToString() };
+            return new WebTVServiceDescription { ApiVersion = 4, ServiceVersion = Library.ServiceVersion };
         }
 
         public WebBoolResult TestConnectionToTVService()
