@@ -154,6 +154,7 @@ namespace Tests
             Assert.Equal(new[] { "m1", "m2" }, media.GetMoviesBasicByRange(null, false, 0, true, 1, true, null, null, false, null, false).Select(m => m.Id));
             Assert.Equal(new[] { "m3" }, media.GetMoviesBasicByRange(null, false, 2, true, 10, true, null, null, false, null, false).Select(m => m.Id));
             Assert.Empty(media.GetMoviesBasicByRange(null, false, 5, true, 9, true, null, null, false, null, false));
+            Assert.Equal(new[] { "m1", "m2", "m3" }, media.GetMoviesBasicByRange(null, false, 0, true, int.MaxValue, true, null, null, false, null, false).Select(m => m.Id));
         }
 
         [Fact]

@@ -83,7 +83,13 @@ namespace Tests
             Assert.True(streaming.FinishStream("episode").Result);
             Assert.False(streaming.FinishStream("movie").Result);
 
+            Assert.True(streaming.InitStream(WebMediaType.Movie, true, null, false, "m3", 1, true, "test", "second part", null, false).Result);
+            streaming.StartStream("second part", "Phone", 0, true);
+            Assert.Equal(ServerFixture.LibraryFile("media/small-garden-2.txt"), stream.RetrieveStream("second part"));
+            Assert.True(streaming.FinishStream("second part").Result);
+
             Assert.Equal(ServerFixture.LibraryFile("media/open-sky-1.txt").Skip(3), stream.DoStream(WebMediaType.MusicTrack, true, null, false, "t4", "test", "Desktop", 3, true, null, false));
+            Assert.DoesNotContain(streaming.GetStreamingSessions(), s => s.ClientDescription == "test");
         }
 
         [Fact]

@@ -180,7 +180,7 @@ namespace MediaServer
         // A list that is not there (null) stays null.
         public static T[] Range<T>(IEnumerable<T> items, int start, int end)
         {
-            return items?.Skip(start).Take(Math.Max(0, end - start + 1)).ToArray();
+            return items?.Skip(start).Take((int)Math.Min(int.MaxValue, Math.Max(0, (long)end - start + 1))).ToArray();
         }
 
         public static string ServiceVersion => typeof(Library).Assembly.GetName().Version.ToString();
