@@ -9,161 +9,161 @@ using System.Xml.Serialization;
 namespace OnlineVideos.Sites.MpExtendedService {
     public partial class MediaAccessService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event GetFileSystemFileBasicByIdCompletedEventHandler GetFileSystemFileBasicByIdCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { getFileSystemFileBasicByIdCompleted += value; }
+            remove { getFileSystemFileBasicByIdCompleted -= value; }
         }
         
-        private GetFileSystemFileBasicByIdCompletedEventHandler bd;
+        private GetFileSystemFileBasicByIdCompletedEventHandler getFileSystemFileBasicByIdCompleted;
         public event GetPathListCompletedEventHandler GetPathListCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { getPathListCompleted += value; }
+            remove { getPathListCompleted -= value; }
         }
         
-        private GetPathListCompletedEventHandler be;
+        private GetPathListCompletedEventHandler getPathListCompleted;
         public event GetFileInfoCompletedEventHandler GetFileInfoCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { getFileInfoCompleted += value; }
+            remove { getFileInfoCompleted -= value; }
         }
         
-        private GetFileInfoCompletedEventHandler bf;
+        private GetFileInfoCompletedEventHandler getFileInfoCompleted;
         public event IsLocalFileCompletedEventHandler IsLocalFileCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { isLocalFileCompleted += value; }
+            remove { isLocalFileCompleted -= value; }
         }
         
-        private IsLocalFileCompletedEventHandler bg;
+        private IsLocalFileCompletedEventHandler isLocalFileCompleted;
         public event RetrieveFileCompletedEventHandler RetrieveFileCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { retrieveFileCompleted += value; }
+            remove { retrieveFileCompleted -= value; }
         }
         
-        private RetrieveFileCompletedEventHandler bh;
+        private RetrieveFileCompletedEventHandler retrieveFileCompleted;
         public event GetPlaylistsCompletedEventHandler GetPlaylistsCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { getPlaylistsCompleted += value; }
+            remove { getPlaylistsCompleted -= value; }
         }
         
-        private GetPlaylistsCompletedEventHandler bi;
+        private GetPlaylistsCompletedEventHandler getPlaylistsCompleted;
         public event GetPlaylistItemsCompletedEventHandler GetPlaylistItemsCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { getPlaylistItemsCompleted += value; }
+            remove { getPlaylistItemsCompleted -= value; }
         }
         
-        private GetPlaylistItemsCompletedEventHandler bj;
+        private GetPlaylistItemsCompletedEventHandler getPlaylistItemsCompleted;
         public event GetPicturesDetailedByCategoryCompletedEventHandler GetPicturesDetailedByCategoryCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { getPicturesDetailedByCategoryCompleted += value; }
+            remove { getPicturesDetailedByCategoryCompleted -= value; }
         }
         
-        private GetPicturesDetailedByCategoryCompletedEventHandler bk;
+        private GetPicturesDetailedByCategoryCompletedEventHandler getPicturesDetailedByCategoryCompleted;
         public event GetTVEpisodeCountCompletedEventHandler GetTVEpisodeCountCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { getTVEpisodeCountCompleted += value; }
+            remove { getTVEpisodeCountCompleted -= value; }
         }
         
-        private GetTVEpisodeCountCompletedEventHandler bl;
+        private GetTVEpisodeCountCompletedEventHandler getTVEpisodeCountCompleted;
         public event GetTVEpisodeCountForTVShowCompletedEventHandler GetTVEpisodeCountForTVShowCompleted {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { getTVEpisodeCountForTVShowCompleted += value; }
+            remove { getTVEpisodeCountForTVShowCompleted -= value; }
         }
         
-        private GetTVEpisodeCountForTVShowCompletedEventHandler bm;
+        private GetTVEpisodeCountForTVShowCompletedEventHandler getTVEpisodeCountForTVShowCompleted;
         public event GetTVEpisodeCountForSeasonCompletedEventHandler GetTVEpisodeCountForSeasonCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { getTVEpisodeCountForSeasonCompleted += value; }
+            remove { getTVEpisodeCountForSeasonCompleted -= value; }
         }
         
-        private GetTVEpisodeCountForSeasonCompletedEventHandler bn;
+        private GetTVEpisodeCountForSeasonCompletedEventHandler getTVEpisodeCountForSeasonCompleted;
         public event GetTVShowCountCompletedEventHandler GetTVShowCountCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { getTVShowCountCompleted += value; }
+            remove { getTVShowCountCompleted -= value; }
         }
         
-        private GetTVShowCountCompletedEventHandler bo;
+        private GetTVShowCountCompletedEventHandler getTVShowCountCompleted;
         public event GetTVSeasonCountForTVShowCompletedEventHandler GetTVSeasonCountForTVShowCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { getTVSeasonCountForTVShowCompleted += value; }
+            remove { getTVSeasonCountForTVShowCompleted -= value; }
         }
         
-        private GetTVSeasonCountForTVShowCompletedEventHandler bp;
+        private GetTVSeasonCountForTVShowCompletedEventHandler getTVSeasonCountForTVShowCompleted;
         public event GetTVShowsBasicCompletedEventHandler GetTVShowsBasicCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { getTVShowsBasicCompleted += value; }
+            remove { getTVShowsBasicCompleted -= value; }
         }
         
-        private GetTVShowsBasicCompletedEventHandler bq;
+        private GetTVShowsBasicCompletedEventHandler getTVShowsBasicCompleted;
         public event GetTVShowsDetailedCompletedEventHandler GetTVShowsDetailedCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { getTVShowsDetailedCompleted += value; }
+            remove { getTVShowsDetailedCompleted -= value; }
         }
         
-        private GetTVShowsDetailedCompletedEventHandler br;
+        private GetTVShowsDetailedCompletedEventHandler getTVShowsDetailedCompleted;
         public event GetTVShowsBasicByRangeCompletedEventHandler GetTVShowsBasicByRangeCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { getTVShowsBasicByRangeCompleted += value; }
+            remove { getTVShowsBasicByRangeCompleted -= value; }
         }
         
-        private GetTVShowsBasicByRangeCompletedEventHandler bs;
+        private GetTVShowsBasicByRangeCompletedEventHandler getTVShowsBasicByRangeCompleted;
         public event GetTVShowsDetailedByRangeCompletedEventHandler GetTVShowsDetailedByRangeCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { getTVShowsDetailedByRangeCompleted += value; }
+            remove { getTVShowsDetailedByRangeCompleted -= value; }
         }
         
-        private GetTVShowsDetailedByRangeCompletedEventHandler bt;
+        private GetTVShowsDetailedByRangeCompletedEventHandler getTVShowsDetailedByRangeCompleted;
         public event GetTVShowBasicByIdCompletedEventHandler GetTVShowBasicByIdCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { getTVShowBasicByIdCompleted += value; }
+            remove { getTVShowBasicByIdCompleted -= value; }
         }
         
-        private GetTVShowBasicByIdCompletedEventHandler bu;
+        private GetTVShowBasicByIdCompletedEventHandler getTVShowBasicByIdCompleted;
         public event GetTVShowDetailedByIdCompletedEventHandler GetTVShowDetailedByIdCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { getTVShowDetailedByIdCompleted += value; }
+            remove { getTVShowDetailedByIdCompleted -= value; }
         }
         
-        private GetTVShowDetailedByIdCompletedEventHandler bv;
+        private GetTVShowDetailedByIdCompletedEventHandler getTVShowDetailedByIdCompleted;
         public event GetTVSeasonsBasicForTVShowCompletedEventHandler GetTVSeasonsBasicForTVShowCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { getTVSeasonsBasicForTVShowCompleted += value; }
+            remove { getTVSeasonsBasicForTVShowCompleted -= value; }
         }
         
-        private GetTVSeasonsBasicForTVShowCompletedEventHandler bw;
+        private GetTVSeasonsBasicForTVShowCompletedEventHandler getTVSeasonsBasicForTVShowCompleted;
         public event GetTVSeasonsDetailedForTVShowCompletedEventHandler GetTVSeasonsDetailedForTVShowCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { getTVSeasonsDetailedForTVShowCompleted += value; }
+            remove { getTVSeasonsDetailedForTVShowCompleted -= value; }
         }
         
-        private GetTVSeasonsDetailedForTVShowCompletedEventHandler bx;
+        private GetTVSeasonsDetailedForTVShowCompletedEventHandler getTVSeasonsDetailedForTVShowCompleted;
         public event GetTVSeasonBasicByIdCompletedEventHandler GetTVSeasonBasicByIdCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { getTVSeasonBasicByIdCompleted += value; }
+            remove { getTVSeasonBasicByIdCompleted -= value; }
         }
         
-        private GetTVSeasonBasicByIdCompletedEventHandler bz;
+        private GetTVSeasonBasicByIdCompletedEventHandler getTVSeasonBasicByIdCompleted;
         public event GetTVSeasonDetailedByIdCompletedEventHandler GetTVSeasonDetailedByIdCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { getTVSeasonDetailedByIdCompleted += value; }
+            remove { getTVSeasonDetailedByIdCompleted -= value; }
         }
         
-        private GetTVSeasonDetailedByIdCompletedEventHandler ca;
+        private GetTVSeasonDetailedByIdCompletedEventHandler getTVSeasonDetailedByIdCompleted;
         public event GetTVEpisodesBasicCompletedEventHandler GetTVEpisodesBasicCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { getTVEpisodesBasicCompleted += value; }
+            remove { getTVEpisodesBasicCompleted -= value; }
         }
         
-        private GetTVEpisodesBasicCompletedEventHandler cb;
+        private GetTVEpisodesBasicCompletedEventHandler getTVEpisodesBasicCompleted;
         public event GetTVEpisodesDetailedCompletedEventHandler GetTVEpisodesDetailedCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { getTVEpisodesDetailedCompleted += value; }
+            remove { getTVEpisodesDetailedCompleted -= value; }
         }
         
-        private GetTVEpisodesDetailedCompletedEventHandler cc;
+        private GetTVEpisodesDetailedCompletedEventHandler getTVEpisodesDetailedCompleted;
         public event GetTVEpisodesBasicByRangeCompletedEventHandler GetTVEpisodesBasicByRangeCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { getTVEpisodesBasicByRangeCompleted += value; }
+            remove { getTVEpisodesBasicByRangeCompleted -= value; }
         }
         
-        private GetTVEpisodesBasicByRangeCompletedEventHandler cd;
+        private GetTVEpisodesBasicByRangeCompletedEventHandler getTVEpisodesBasicByRangeCompleted;
     }
 }
 

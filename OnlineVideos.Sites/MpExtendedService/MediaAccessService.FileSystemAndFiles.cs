@@ -71,9 +71,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// than as a thrown exception here.
         /// </summary>
         private void OnGetFileSystemFilesAndFoldersOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.getFileSystemFilesAndFoldersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new GetFileSystemFilesAndFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFilesAndFoldersCompleted(this, new GetFileSystemFilesAndFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// other operation in this class.
         /// </summary>
         private void OnGetFileSystemFilesAndFoldersByRangeOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.getFileSystemFilesAndFoldersByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new GetFileSystemFilesAndFoldersByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFilesAndFoldersByRangeCompleted(this, new GetFileSystemFilesAndFoldersByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,9 +170,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFilesAndFoldersCountOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.getFileSystemFilesAndFoldersCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new GetFileSystemFilesAndFoldersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFilesAndFoldersCountCompleted(this, new GetFileSystemFilesAndFoldersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFilesCountOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.getFileSystemFilesCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new GetFileSystemFilesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFilesCountCompleted(this, new GetFileSystemFilesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFoldersCountOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.getFileSystemFoldersCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new GetFileSystemFoldersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFoldersCountCompleted(this, new GetFileSystemFoldersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,9 +264,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemDriveBasicByIdOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.getFileSystemDriveBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new GetFileSystemDriveBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemDriveBasicByIdCompleted(this, new GetFileSystemDriveBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFolderBasicByIdOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.getFileSystemFolderBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new GetFileSystemFolderBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFolderBasicByIdCompleted(this, new GetFileSystemFolderBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFileBasicByIdOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.getFileSystemFileBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new GetFileSystemFileBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFileBasicByIdCompleted(this, new GetFileSystemFileBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetPathListOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.getPathListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new GetPathListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPathListCompleted(this, new GetPathListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileInfoOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.getFileInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new GetFileInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileInfoCompleted(this, new GetFileInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnIsLocalFileOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.isLocalFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new IsLocalFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isLocalFileCompleted(this, new IsLocalFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +512,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// and Error carries any transport or SOAP fault from the retrieval.
         /// </summary>
         private void OnRetrieveFileOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.retrieveFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new RetrieveFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveFileCompleted(this, new RetrieveFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

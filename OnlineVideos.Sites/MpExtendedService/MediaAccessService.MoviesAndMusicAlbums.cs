@@ -219,10 +219,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMovieGenresOperationCompleted(object arg)
         {
             // Without a handler on ee, the result is dropped.
-            if ((this.ee != null))
+            if ((this.getMovieGenresCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new GetMovieGenresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMovieGenresCompleted(this, new GetMovieGenresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -274,10 +274,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMovieGenresByRangeOperationCompleted(object arg)
         {
             // Without a handler on ef, the result is dropped.
-            if ((this.ef != null))
+            if ((this.getMovieGenresByRangeCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new GetMovieGenresByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMovieGenresByRangeCompleted(this, new GetMovieGenresByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -311,10 +311,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMovieGenresCountOperationCompleted(object arg)
         {
             // Without a handler on eg, the result is dropped.
-            if ((this.eg != null))
+            if ((this.getMovieGenresCountCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new GetMovieGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMovieGenresCountCompleted(this, new GetMovieGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -358,10 +358,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMovieCategoriesOperationCompleted(object arg)
         {
             // Without a handler on eh, the result is dropped.
-            if ((this.eh != null))
+            if ((this.getMovieCategoriesCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new GetMovieCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMovieCategoriesCompleted(this, new GetMovieCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -408,10 +408,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMovieActorsOperationCompleted(object arg)
         {
             // Without a handler on ei, the result is dropped.
-            if ((this.ei != null))
+            if ((this.getMovieActorsCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new GetMovieActorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMovieActorsCompleted(this, new GetMovieActorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -465,10 +465,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMovieActorsByRangeOperationCompleted(object arg)
         {
             // Without a handler on ej, the result is dropped.
-            if ((this.ej != null))
+            if ((this.getMovieActorsByRangeCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new GetMovieActorsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMovieActorsByRangeCompleted(this, new GetMovieActorsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -504,10 +504,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMovieActorCountOperationCompleted(object arg)
         {
             // Without a handler on ek, the result is dropped.
-            if ((this.ek != null))
+            if ((this.getMovieActorCountCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new GetMovieActorCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMovieActorCountCompleted(this, new GetMovieActorCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -543,10 +543,10 @@ namespace OnlineVideos.Sites.MpExtendedService
         private void OnGetMusicAlbumCountOperationCompleted(object arg)
         {
             // Without a handler on el, the result is dropped.
-            if ((this.el != null))
+            if ((this.getMusicAlbumCountCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new GetMusicAlbumCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMusicAlbumCountCompleted(this, new GetMusicAlbumCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -593,10 +593,10 @@ namespace OnlineVideos.Sites.MpExtendedService
 
         private void OnGetMusicAlbumsBasicOperationCompleted(object arg)
         {
-            if ((this.em != null))
+            if ((this.getMusicAlbumsBasicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new GetMusicAlbumsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMusicAlbumsBasicCompleted(this, new GetMusicAlbumsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

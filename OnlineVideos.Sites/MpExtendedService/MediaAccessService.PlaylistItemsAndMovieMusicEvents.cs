@@ -232,114 +232,114 @@ namespace OnlineVideos.Sites.MpExtendedService {
 
         /// <remarks/>
         public event GetMovieGenresCompletedEventHandler GetMovieGenresCompleted {
-            add { this.ee += value; }
-            remove { this.ee -= value; }
+            add { this.getMovieGenresCompleted += value; }
+            remove { this.getMovieGenresCompleted -= value; }
         }
         
-        private GetMovieGenresCompletedEventHandler ee;
+        private GetMovieGenresCompletedEventHandler getMovieGenresCompleted;
         
         /// <remarks/>
         public event GetMovieGenresByRangeCompletedEventHandler GetMovieGenresByRangeCompleted {
-            add { this.ef += value; }
-            remove { this.ef -= value; }
+            add { this.getMovieGenresByRangeCompleted += value; }
+            remove { this.getMovieGenresByRangeCompleted -= value; }
         }
         
-        private GetMovieGenresByRangeCompletedEventHandler ef;
+        private GetMovieGenresByRangeCompletedEventHandler getMovieGenresByRangeCompleted;
         
         /// <remarks/>
         public event GetMovieGenresCountCompletedEventHandler GetMovieGenresCountCompleted {
-            add { this.eg += value; }
-            remove { this.eg -= value; }
+            add { this.getMovieGenresCountCompleted += value; }
+            remove { this.getMovieGenresCountCompleted -= value; }
         }
         
-        private GetMovieGenresCountCompletedEventHandler eg;
+        private GetMovieGenresCountCompletedEventHandler getMovieGenresCountCompleted;
         
         /// <remarks/>
         public event GetMovieCategoriesCompletedEventHandler GetMovieCategoriesCompleted {
-            add { this.eh += value; }
-            remove { this.eh -= value; }
+            add { this.getMovieCategoriesCompleted += value; }
+            remove { this.getMovieCategoriesCompleted -= value; }
         }
         
-        private GetMovieCategoriesCompletedEventHandler eh;
+        private GetMovieCategoriesCompletedEventHandler getMovieCategoriesCompleted;
         
         /// <remarks/>
         public event GetMovieActorsCompletedEventHandler GetMovieActorsCompleted {
-            add { this.ei += value; }
-            remove { this.ei -= value; }
+            add { this.getMovieActorsCompleted += value; }
+            remove { this.getMovieActorsCompleted -= value; }
         }
         
-        private GetMovieActorsCompletedEventHandler ei;
+        private GetMovieActorsCompletedEventHandler getMovieActorsCompleted;
         
         /// <remarks/>
         public event GetMovieActorsByRangeCompletedEventHandler GetMovieActorsByRangeCompleted {
-            add { this.ej += value; }
-            remove { this.ej -= value; }
+            add { this.getMovieActorsByRangeCompleted += value; }
+            remove { this.getMovieActorsByRangeCompleted -= value; }
         }
         
-        private GetMovieActorsByRangeCompletedEventHandler ej;
+        private GetMovieActorsByRangeCompletedEventHandler getMovieActorsByRangeCompleted;
         
         /// <remarks/>
         public event GetMovieActorCountCompletedEventHandler GetMovieActorCountCompleted {
-            add { this.ek += value; }
-            remove { this.ek -= value; }
+            add { this.getMovieActorCountCompleted += value; }
+            remove { this.getMovieActorCountCompleted -= value; }
         }
         
-        private GetMovieActorCountCompletedEventHandler ek;
+        private GetMovieActorCountCompletedEventHandler getMovieActorCountCompleted;
         
         /// <remarks/>
         public event GetMusicAlbumCountCompletedEventHandler GetMusicAlbumCountCompleted {
-            add { this.el += value; }
-            remove { this.el -= value; }
+            add { this.getMusicAlbumCountCompleted += value; }
+            remove { this.getMusicAlbumCountCompleted -= value; }
         }
         
-        private GetMusicAlbumCountCompletedEventHandler el;
+        private GetMusicAlbumCountCompletedEventHandler getMusicAlbumCountCompleted;
         
         /// <remarks/>
         public event GetMusicAlbumsBasicCompletedEventHandler GetMusicAlbumsBasicCompleted {
-            add { this.em += value; }
-            remove { this.em -= value; }
+            add { this.getMusicAlbumsBasicCompleted += value; }
+            remove { this.getMusicAlbumsBasicCompleted -= value; }
         }
         
-        private GetMusicAlbumsBasicCompletedEventHandler em;
+        private GetMusicAlbumsBasicCompletedEventHandler getMusicAlbumsBasicCompleted;
         
         /// <remarks/>
         public event GetMusicAlbumsBasicByRangeCompletedEventHandler GetMusicAlbumsBasicByRangeCompleted {
-            add { this.en += value; }
-            remove { this.en -= value; }
+            add { this.getMusicAlbumsBasicByRangeCompleted += value; }
+            remove { this.getMusicAlbumsBasicByRangeCompleted -= value; }
         }
         
-        private GetMusicAlbumsBasicByRangeCompletedEventHandler en;
+        private GetMusicAlbumsBasicByRangeCompletedEventHandler getMusicAlbumsBasicByRangeCompleted;
         
         /// <remarks/>
         public event GetMusicAlbumsBasicForArtistCompletedEventHandler GetMusicAlbumsBasicForArtistCompleted {
-            add { this.eo += value; }
-            remove { this.eo -= value; }
+            add { this.getMusicAlbumsBasicForArtistCompleted += value; }
+            remove { this.getMusicAlbumsBasicForArtistCompleted -= value; }
         }
         
-        private GetMusicAlbumsBasicForArtistCompletedEventHandler eo;
+        private GetMusicAlbumsBasicForArtistCompletedEventHandler getMusicAlbumsBasicForArtistCompleted;
         
         /// <remarks/>
         public event GetMusicAlbumBasicByIdCompletedEventHandler GetMusicAlbumBasicByIdCompleted {
-            add { this.ep += value; }
-            remove { this.ep -= value; }
+            add { this.getMusicAlbumBasicByIdCompleted += value; }
+            remove { this.getMusicAlbumBasicByIdCompleted -= value; }
         }
         
-        private GetMusicAlbumBasicByIdCompletedEventHandler ep;
+        private GetMusicAlbumBasicByIdCompletedEventHandler getMusicAlbumBasicByIdCompleted;
 
         /// <remarks/>
         public event GetMusicArtistCountCompletedEventHandler GetMusicArtistCountCompleted {
-            add { this.eq += value; }
-            remove { this.eq -= value; }
+            add { this.getMusicArtistCountCompleted += value; }
+            remove { this.getMusicArtistCountCompleted -= value; }
         }
         
-        private GetMusicArtistCountCompletedEventHandler eq;
+        private GetMusicArtistCountCompletedEventHandler getMusicArtistCountCompleted;
 
         /// <remarks/>
         public event GetMusicArtistsBasicCompletedEventHandler GetMusicArtistsBasicCompleted {
-            add { this.er += value; }
-            remove { this.er -= value; }
+            add { this.getMusicArtistsBasicCompleted += value; }
+            remove { this.getMusicArtistsBasicCompleted -= value; }
         }
         
-        private GetMusicArtistsBasicCompletedEventHandler er;
+        private GetMusicArtistsBasicCompletedEventHandler getMusicArtistsBasicCompleted;
     }
 }

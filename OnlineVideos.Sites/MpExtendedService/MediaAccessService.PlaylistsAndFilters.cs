@@ -237,9 +237,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnGetFilterValuesCountOperationCompleted(object arg) {
             // If ac is null, the count, and any error, are dropped.
-            if ((this.ac != null)) {
+            if ((this.getFilterValuesCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new GetFilterValuesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterValuesCountCompleted(this, new GetFilterValuesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnGetFilterValuesOperationCompleted(object arg) {
             // If ad is null, the returned values and any error are discarded.
-            if ((this.ad != null)) {
+            if ((this.getFilterValuesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new GetFilterValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterValuesCompleted(this, new GetFilterValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnGetFilterValuesByRangeOperationCompleted(object arg) {
             // If ae is null, the completion is dropped.
-            if ((this.ae != null)) {
+            if ((this.getFilterValuesByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new GetFilterValuesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterValuesByRangeCompleted(this, new GetFilterValuesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnCreateFilterStringOperationCompleted(object arg) {
             // If af is null, the built filter string is discarded.
-            if ((this.af != null)) {
+            if ((this.createFilterStringCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new CreateFilterStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createFilterStringCompleted(this, new CreateFilterStringCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -452,9 +452,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnGetFilterOperatorsOperationCompleted(object arg) {
             // If ag is null, the operator list and any error are dropped.
-            if ((this.ag != null)) {
+            if ((this.getFilterOperatorsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new GetFilterOperatorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilterOperatorsCompleted(this, new GetFilterOperatorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnGetTVShowCategoriesOperationCompleted(object arg) {
             // If ah is null, the categories are discarded.
-            if ((this.ah != null)) {
+            if ((this.getTVShowCategoriesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new GetTVShowCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowCategoriesCompleted(this, new GetTVShowCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnGetTVShowGenresOperationCompleted(object arg) {
             // If ai is null, the genres and any error are dropped.
-            if ((this.ai != null)) {
+            if ((this.getTVShowGenresCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new GetTVShowGenresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowGenresCompleted(this, new GetTVShowGenresCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// </summary>
         private void OnGetTVShowGenresByRangeOperationCompleted(object arg) {
             // If aj is null, the completion is discarded.
-            if ((this.aj != null)) {
+            if ((this.getTVShowGenresByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new GetTVShowGenresByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowGenresByRangeCompleted(this, new GetTVShowGenresByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -60,13 +60,13 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// before using the results.
         /// </summary>
         private void OnGetPlaylistsOperationCompleted(object arg) {
-            // When this.bi is null, the finished call's results, error and state are discarded
+            // When this.getPlaylistsCompleted is null, the finished call's results, error and state are discarded
             // with no further notice.
-            if ((this.bi != null)) {
+            if ((this.getPlaylistsCompleted != null)) {
                 // The argument posted by InvokeAsync is always an InvokeCompletedEventArgs, so
                 // this cast holds for callbacks registered by GetPlaylistsAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new GetPlaylistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPlaylistsCompleted(this, new GetPlaylistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,10 +117,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetPlaylistItemsOperationCompleted(object arg) {
-            // When this.bj is null, the completion is dropped.
-            if ((this.bj != null)) {
+            // When this.getPlaylistItemsCompleted is null, the completion is dropped.
+            if ((this.getPlaylistItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetPlaylistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPlaylistItemsCompleted(this, new GetPlaylistItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,10 +152,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetPicturesDetailedByCategoryOperationCompleted(object arg) {
-            // When this.bk is null, the completion is dropped.
-            if ((this.bk != null)) {
+            // When this.getPicturesDetailedByCategoryCompleted is null, the completion is dropped.
+            if ((this.getPicturesDetailedByCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new GetPicturesDetailedByCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPicturesDetailedByCategoryCompleted(this, new GetPicturesDetailedByCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,10 +183,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVEpisodeCountOperationCompleted(object arg) {
-            // When this.bl is null, the completion is dropped.
-            if ((this.bl != null)) {
+            // When this.getTVEpisodeCountCompleted is null, the completion is dropped.
+            if ((this.getTVEpisodeCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetTVEpisodeCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVEpisodeCountCompleted(this, new GetTVEpisodeCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,10 +216,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVEpisodeCountForTVShowOperationCompleted(object arg) {
-            // When this.bm is null, the completion is dropped.
-            if ((this.bm != null)) {
+            // When this.getTVEpisodeCountForTVShowCompleted is null, the completion is dropped.
+            if ((this.getTVEpisodeCountForTVShowCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetTVEpisodeCountForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVEpisodeCountForTVShowCompleted(this, new GetTVEpisodeCountForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,10 +250,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVEpisodeCountForSeasonOperationCompleted(object arg) {
-            // When this.bn is null, the completion is dropped.
-            if ((this.bn != null)) {
+            // When this.getTVEpisodeCountForSeasonCompleted is null, the completion is dropped.
+            if ((this.getTVEpisodeCountForSeasonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new GetTVEpisodeCountForSeasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVEpisodeCountForSeasonCompleted(this, new GetTVEpisodeCountForSeasonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,10 +282,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVShowCountOperationCompleted(object arg) {
-            // When this.bo is null, the completion is dropped.
-            if ((this.bo != null)) {
+            // When this.getTVShowCountCompleted is null, the completion is dropped.
+            if ((this.getTVShowCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new GetTVShowCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowCountCompleted(this, new GetTVShowCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,10 +314,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVSeasonCountForTVShowOperationCompleted(object arg) {
-            // When this.bp is null, the completion is dropped.
-            if ((this.bp != null)) {
+            // When this.getTVSeasonCountForTVShowCompleted is null, the completion is dropped.
+            if ((this.getTVSeasonCountForTVShowCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new GetTVSeasonCountForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVSeasonCountForTVShowCompleted(this, new GetTVSeasonCountForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,10 +358,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVShowsBasicOperationCompleted(object arg) {
-            // When this.bq is null, the completion is dropped.
-            if ((this.bq != null)) {
+            // When this.getTVShowsBasicCompleted is null, the completion is dropped.
+            if ((this.getTVShowsBasicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new GetTVShowsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowsBasicCompleted(this, new GetTVShowsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,10 +400,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVShowsDetailedOperationCompleted(object arg) {
-            // When this.br is null, the completion is dropped.
-            if ((this.br != null)) {
+            // When this.getTVShowsDetailedCompleted is null, the completion is dropped.
+            if ((this.getTVShowsDetailedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new GetTVShowsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowsDetailedCompleted(this, new GetTVShowsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,10 +460,10 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVShowsBasicByRangeOperationCompleted(object arg) {
-            // When this.bs is null, the completion is dropped.
-            if ((this.bs != null)) {
+            // When this.getTVShowsBasicByRangeCompleted is null, the completion is dropped.
+            if ((this.getTVShowsBasicByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new GetTVShowsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowsBasicByRangeCompleted(this, new GetTVShowsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -14,13 +14,13 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// are dropped without notice.
         /// </summary>
         private void OnGetTVShowGenresCountOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.getTVShowGenresCountCompleted != null)) {
                 // The cast relies on SoapHttpClientProtocol always passing an
                 // InvokeCompletedEventArgs to the callback. When Error is set or Cancelled is
                 // true, reading Result on the typed args throws, so handlers must check those
                 // first.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new GetTVShowGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowGenresCountCompleted(this, new GetTVShowGenresCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +78,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// just as it can for the blocking call.
         /// </summary>
         private void OnGetTVShowActorsOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.getTVShowActorsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new GetTVShowActorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowActorsCompleted(this, new GetTVShowActorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Handlers need to check Error and Cancelled before reading the typed result.
         /// </summary>
         private void OnGetTVShowActorsByRangeOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.getTVShowActorsByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new GetTVShowActorsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowActorsByRangeCompleted(this, new GetTVShowActorsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetTVShowActorCountOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.getTVShowActorCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new GetTVShowActorCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowActorCountCompleted(this, new GetTVShowActorCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemDriveCountOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.getFileSystemDriveCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new GetFileSystemDriveCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemDriveCountCompleted(this, new GetFileSystemDriveCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemDrivesOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.getFileSystemDrivesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new GetFileSystemDrivesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemDrivesCompleted(this, new GetFileSystemDrivesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemDrivesByRangeOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.getFileSystemDrivesByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new GetFileSystemDrivesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemDrivesByRangeCompleted(this, new GetFileSystemDrivesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFoldersOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.getFileSystemFoldersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new GetFileSystemFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFoldersCompleted(this, new GetFileSystemFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFoldersByRangeOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.getFileSystemFoldersByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new GetFileSystemFoldersByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFoldersByRangeCompleted(this, new GetFileSystemFoldersByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,9 +440,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         }
         
         private void OnGetFileSystemFilesOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.getFileSystemFilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new GetFileSystemFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFilesCompleted(this, new GetFileSystemFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -497,9 +497,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// are discarded.
         /// </summary>
         private void OnGetFileSystemFilesByRangeOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.getFileSystemFilesByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new GetFileSystemFilesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileSystemFilesByRangeCompleted(this, new GetFileSystemFilesByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -8,12 +8,12 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// subscribers on a UI thread are called back on that thread.
         /// </summary>
         private void OnGetTVShowsDetailedByRangeOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.getTVShowsDetailedByRangeCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class builds.
                 // Results, Error, Cancelled and UserState are handed on unchanged, so a failure
                 // reaches the subscriber through Error rather than as a thrown exception.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new GetTVShowsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowsDetailedByRangeCompleted(this, new GetTVShowsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -69,9 +69,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// args before raising the event.
         /// </summary>
         private void OnGetTVShowBasicByIdOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.getTVShowBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetTVShowBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowBasicByIdCompleted(this, new GetTVShowBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// subscribers.
         /// </summary>
         private void OnGetTVShowDetailedByIdOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.getTVShowDetailedByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new GetTVShowDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVShowDetailedByIdCompleted(this, new GetTVShowDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// reply is dropped.
         /// </summary>
         private void OnGetTVSeasonsBasicForTVShowOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.getTVSeasonsBasicForTVShowCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new GetTVSeasonsBasicForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVSeasonsBasicForTVShowCompleted(this, new GetTVSeasonsBasicForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Passes on the completion data unchanged, including Error and Cancelled.
         /// </summary>
         private void OnGetTVSeasonsDetailedForTVShowOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.getTVSeasonsDetailedForTVShowCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new GetTVSeasonsDetailedForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVSeasonsDetailedForTVShowCompleted(this, new GetTVSeasonsDetailedForTVShowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVSeasonBasicByIdOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.getTVSeasonBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new GetTVSeasonBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVSeasonBasicByIdCompleted(this, new GetTVSeasonBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVSeasonDetailedByIdOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.getTVSeasonDetailedByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new GetTVSeasonDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVSeasonDetailedByIdCompleted(this, new GetTVSeasonDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVEpisodesBasicOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.getTVEpisodesBasicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new GetTVEpisodesBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVEpisodesBasicCompleted(this, new GetTVEpisodesBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises the typed completion event if anyone has subscribed.
         /// </summary>
         private void OnGetTVEpisodesDetailedOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.getTVEpisodesDetailedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new GetTVEpisodesDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVEpisodesDetailedCompleted(this, new GetTVEpisodesDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace OnlineVideos.Sites.MpExtendedService {
         /// Raises GetTVEpisodesBasicByRangeCompleted with the typed args.
         /// </summary>
         private void OnGetTVEpisodesBasicByRangeOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.getTVEpisodesBasicByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new GetTVEpisodesBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTVEpisodesBasicByRangeCompleted(this, new GetTVEpisodesBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

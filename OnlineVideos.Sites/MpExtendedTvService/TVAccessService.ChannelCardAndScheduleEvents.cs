@@ -12,13 +12,13 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         public event GetRadioChannelsDetailedByRangeCompletedEventHandler GetRadioChannelsDetailedByRangeCompleted {
             // Adding null leaves the handler list unchanged. Adding the same handler twice keeps
             // both entries, so that handler runs twice for each notification.
-            add { hh += value; }
+            add { getRadioChannelsDetailedByRangeCompleted += value; }
             // Removal takes out only the last matching entry. Removing a handler that was never
             // added, or removing from an empty list, changes nothing.
-            remove { hh -= value; }
+            remove { getRadioChannelsDetailedByRangeCompleted -= value; }
         }
         
-        private GetRadioChannelsDetailedByRangeCompletedEventHandler hh;
+        private GetRadioChannelsDetailedByRangeCompletedEventHandler getRadioChannelsDetailedByRangeCompleted;
 
         /// <summary>
         /// Each event must read and write only its own field in both accessors. If two events
@@ -26,182 +26,182 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// add and remove named different fields, unsubscribing would leave the handler attached.
         /// </summary>
         public event GetAllRadioChannelStatesForGroupCompletedEventHandler GetAllRadioChannelStatesForGroupCompleted {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { getAllRadioChannelStatesForGroupCompleted += value; }
+            remove { getAllRadioChannelStatesForGroupCompleted -= value; }
         }
         
-        private GetAllRadioChannelStatesForGroupCompletedEventHandler hi;
+        private GetAllRadioChannelStatesForGroupCompletedEventHandler getAllRadioChannelStatesForGroupCompleted;
 
         public event GetChannelBasicByIdCompletedEventHandler GetChannelBasicByIdCompleted {
-            add { hj += value; }
-            remove { hj -= value; }
+            add { getChannelBasicByIdCompleted += value; }
+            remove { getChannelBasicByIdCompleted -= value; }
         }
         
-        private GetChannelBasicByIdCompletedEventHandler hj;
+        private GetChannelBasicByIdCompletedEventHandler getChannelBasicByIdCompleted;
 
         public event GetChannelDetailedByIdCompletedEventHandler GetChannelDetailedByIdCompleted {
-            add { hk += value; }
-            remove { hk -= value; }
+            add { getChannelDetailedByIdCompleted += value; }
+            remove { getChannelDetailedByIdCompleted -= value; }
         }
         
-        private GetChannelDetailedByIdCompletedEventHandler hk;
+        private GetChannelDetailedByIdCompletedEventHandler getChannelDetailedByIdCompleted;
 
         public event GetChannelStateCompletedEventHandler GetChannelStateCompleted {
-            add { hl += value; }
-            remove { hl -= value; }
+            add { getChannelStateCompleted += value; }
+            remove { getChannelStateCompleted -= value; }
         }
         
-        private GetChannelStateCompletedEventHandler hl;
+        private GetChannelStateCompletedEventHandler getChannelStateCompleted;
 
         public event SwitchTVServerToChannelAndGetVirtualCardCompletedEventHandler SwitchTVServerToChannelAndGetVirtualCardCompleted {
-            add { hm += value; }
-            remove { hm -= value; }
+            add { switchTVServerToChannelAndGetVirtualCardCompleted += value; }
+            remove { switchTVServerToChannelAndGetVirtualCardCompleted -= value; }
         }
         
-        private SwitchTVServerToChannelAndGetVirtualCardCompletedEventHandler hm;
+        private SwitchTVServerToChannelAndGetVirtualCardCompletedEventHandler switchTVServerToChannelAndGetVirtualCardCompleted;
 
         public event SwitchTVServerToChannelAndGetStreamingUrlCompletedEventHandler SwitchTVServerToChannelAndGetStreamingUrlCompleted {
-            add { hn += value; }
-            remove { hn -= value; }
+            add { switchTVServerToChannelAndGetStreamingUrlCompleted += value; }
+            remove { switchTVServerToChannelAndGetStreamingUrlCompleted -= value; }
         }
         
-        private SwitchTVServerToChannelAndGetStreamingUrlCompletedEventHandler hn;
+        private SwitchTVServerToChannelAndGetStreamingUrlCompletedEventHandler switchTVServerToChannelAndGetStreamingUrlCompleted;
 
         public event GetServiceDescriptionCompletedEventHandler GetServiceDescriptionCompleted {
-            add { ho += value; }
-            remove { ho -= value; }
+            add { getServiceDescriptionCompleted += value; }
+            remove { getServiceDescriptionCompleted -= value; }
         }
         
-        private GetServiceDescriptionCompletedEventHandler ho;
+        private GetServiceDescriptionCompletedEventHandler getServiceDescriptionCompleted;
 
         public event TestConnectionToTVServiceCompletedEventHandler TestConnectionToTVServiceCompleted {
-            add { hp += value; }
-            remove { hp -= value; }
+            add { testConnectionToTVServiceCompleted += value; }
+            remove { testConnectionToTVServiceCompleted -= value; }
         }
         
-        private TestConnectionToTVServiceCompletedEventHandler hp;
+        private TestConnectionToTVServiceCompletedEventHandler testConnectionToTVServiceCompleted;
 
         public event ReadSettingFromDatabaseCompletedEventHandler ReadSettingFromDatabaseCompleted {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { readSettingFromDatabaseCompleted += value; }
+            remove { readSettingFromDatabaseCompleted -= value; }
         }
         
-        private ReadSettingFromDatabaseCompletedEventHandler hq;
+        private ReadSettingFromDatabaseCompletedEventHandler readSettingFromDatabaseCompleted;
 
         public event WriteSettingToDatabaseCompletedEventHandler WriteSettingToDatabaseCompleted {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { writeSettingToDatabaseCompleted += value; }
+            remove { writeSettingToDatabaseCompleted -= value; }
         }
         
-        private WriteSettingToDatabaseCompletedEventHandler hr;
+        private WriteSettingToDatabaseCompletedEventHandler writeSettingToDatabaseCompleted;
 
         public event GetLocalDiskInformationCompletedEventHandler GetLocalDiskInformationCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { getLocalDiskInformationCompleted += value; }
+            remove { getLocalDiskInformationCompleted -= value; }
         }
         
-        private GetLocalDiskInformationCompletedEventHandler hs;
+        private GetLocalDiskInformationCompletedEventHandler getLocalDiskInformationCompleted;
 
         public event SearchCompletedEventHandler SearchCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { searchCompleted += value; }
+            remove { searchCompleted -= value; }
         }
         
-        private SearchCompletedEventHandler ht;
+        private SearchCompletedEventHandler searchCompleted;
 
         public event GetExternalMediaInfoCompletedEventHandler GetExternalMediaInfoCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { getExternalMediaInfoCompleted += value; }
+            remove { getExternalMediaInfoCompleted -= value; }
         }
         
-        private GetExternalMediaInfoCompletedEventHandler hu;
+        private GetExternalMediaInfoCompletedEventHandler getExternalMediaInfoCompleted;
 
         public event SearchResultsByRangeCompletedEventHandler SearchResultsByRangeCompleted {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { searchResultsByRangeCompleted += value; }
+            remove { searchResultsByRangeCompleted -= value; }
         }
         
-        private SearchResultsByRangeCompletedEventHandler hv;
+        private SearchResultsByRangeCompletedEventHandler searchResultsByRangeCompleted;
 
         public event GetCardsCompletedEventHandler GetCardsCompleted {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { getCardsCompleted += value; }
+            remove { getCardsCompleted -= value; }
         }
         
-        private GetCardsCompletedEventHandler hw;
+        private GetCardsCompletedEventHandler getCardsCompleted;
 
         public event GetActiveCardsCompletedEventHandler GetActiveCardsCompleted {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { getActiveCardsCompleted += value; }
+            remove { getActiveCardsCompleted -= value; }
         }
         
-        private GetActiveCardsCompletedEventHandler hx;
+        private GetActiveCardsCompletedEventHandler getActiveCardsCompleted;
 
         public event GetActiveUsersCompletedEventHandler GetActiveUsersCompleted {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { getActiveUsersCompleted += value; }
+            remove { getActiveUsersCompleted -= value; }
         }
         
-        private GetActiveUsersCompletedEventHandler hy;
+        private GetActiveUsersCompletedEventHandler getActiveUsersCompleted;
 
         public event GetStreamingClientsCompletedEventHandler GetStreamingClientsCompleted {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { getStreamingClientsCompleted += value; }
+            remove { getStreamingClientsCompleted -= value; }
         }
         
-        private GetStreamingClientsCompletedEventHandler hz;
+        private GetStreamingClientsCompletedEventHandler getStreamingClientsCompleted;
 
         public event GetAllRecordingDiskInformationCompletedEventHandler GetAllRecordingDiskInformationCompleted {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { getAllRecordingDiskInformationCompleted += value; }
+            remove { getAllRecordingDiskInformationCompleted -= value; }
         }
         
-        private GetAllRecordingDiskInformationCompletedEventHandler ia;
+        private GetAllRecordingDiskInformationCompletedEventHandler getAllRecordingDiskInformationCompleted;
 
         public event GetRecordingDiskInformationForCardCompletedEventHandler GetRecordingDiskInformationForCardCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { getRecordingDiskInformationForCardCompleted += value; }
+            remove { getRecordingDiskInformationForCardCompleted -= value; }
         }
         
-        private GetRecordingDiskInformationForCardCompletedEventHandler ib;
+        private GetRecordingDiskInformationForCardCompletedEventHandler getRecordingDiskInformationForCardCompleted;
 
         public event StartRecordingManualCompletedEventHandler StartRecordingManualCompleted {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { startRecordingManualCompleted += value; }
+            remove { startRecordingManualCompleted -= value; }
         }
         
-        private StartRecordingManualCompletedEventHandler ic;
+        private StartRecordingManualCompletedEventHandler startRecordingManualCompleted;
 
         /// <summary>
         /// The add and remove bodies here do not raise the event; they only change which handlers
         /// are attached.
         /// </summary>
         public event AddScheduleCompletedEventHandler AddScheduleCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { addScheduleCompleted += value; }
+            remove { addScheduleCompleted -= value; }
         }
         
-        private AddScheduleCompletedEventHandler ie;
+        private AddScheduleCompletedEventHandler addScheduleCompleted;
 
         public event AddScheduleDetailedCompletedEventHandler AddScheduleDetailedCompleted {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { addScheduleDetailedCompleted += value; }
+            remove { addScheduleDetailedCompleted -= value; }
         }
         
-        private AddScheduleDetailedCompletedEventHandler ig;
+        private AddScheduleDetailedCompletedEventHandler addScheduleDetailedCompleted;
 
         public event GetScheduleCountCompletedEventHandler GetScheduleCountCompleted {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { getScheduleCountCompleted += value; }
+            remove { getScheduleCountCompleted -= value; }
         }
         
-        private GetScheduleCountCompletedEventHandler ih;
+        private GetScheduleCountCompletedEventHandler getScheduleCountCompleted;
 
         public event GetSchedulesCompletedEventHandler GetSchedulesCompleted {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { getSchedulesCompleted += value; }
+            remove { getSchedulesCompleted -= value; }
         }
         
-        private GetSchedulesCompletedEventHandler ii;
+        private GetSchedulesCompletedEventHandler getSchedulesCompleted;
     }
 }

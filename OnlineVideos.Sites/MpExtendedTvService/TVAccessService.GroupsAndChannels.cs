@@ -59,7 +59,7 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// error are dropped silently.
         /// </summary>
         private void OnGetGroupsByRangeOperationCompleted(object arg) {
-            if ((this.gr != null)) {
+            if ((this.getGroupsByRangeCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync, so
                 // this cast holds for every call routed through
                 // GetGroupsByRangeOperationCompleted.
@@ -67,7 +67,7 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 // Error, Cancelled and UserState are passed through unchanged. Handlers should
                 // check Error and Cancelled before reading the result, since the result is not
                 // usable when the call failed or was cancelled.
-                this.gr(this, new GetGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupsByRangeCompleted(this, new GetGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,9 +101,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetGroupByIdOperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.getGroupByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new GetGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupByIdCompleted(this, new GetGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelCountOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.getChannelCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new GetChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelCountCompleted(this, new GetChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsBasicOperationCompleted(object arg) {
-            if ((this.gu != null)) {
+            if ((this.getChannelsBasicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gu(this, new GetChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelsBasicCompleted(this, new GetChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsBasicByRangeOperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.getChannelsBasicByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gv(this, new GetChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelsBasicByRangeCompleted(this, new GetChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsDetailedOperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.getChannelsDetailedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new GetChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelsDetailedCompleted(this, new GetChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelsDetailedByRangeOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.getChannelsDetailedByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new GetChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelsDetailedByRangeCompleted(this, new GetChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetAllChannelStatesForGroupOperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.getAllChannelStatesForGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new GetAllChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllChannelStatesForGroupCompleted(this, new GetAllChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// the result is dropped.
         /// </summary>
         private void OnGetRadioGroupCountOperationCompleted(object arg) {
-            if ((this.gz != null)) {
+            if ((this.getRadioGroupCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new GetRadioGroupCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioGroupCountCompleted(this, new GetRadioGroupCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// result is dropped.
         /// </summary>
         private void OnGetRadioGroupsOperationCompleted(object arg) {
-            if ((this.ha != null)) {
+            if ((this.getRadioGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ha(this, new GetRadioGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioGroupsCompleted(this, new GetRadioGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// Otherwise the result is dropped.
         /// </summary>
         private void OnGetRadioGroupsByRangeOperationCompleted(object arg) {
-            if ((this.hb != null)) {
+            if ((this.getRadioGroupsByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new GetRadioGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioGroupsByRangeCompleted(this, new GetRadioGroupsByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         /// the result is dropped.
         /// </summary>
         private void OnGetRadioGroupByIdOperationCompleted(object arg) {
-            if ((this.hc != null)) {
+            if ((this.getRadioGroupByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new GetRadioGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioGroupByIdCompleted(this, new GetRadioGroupByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

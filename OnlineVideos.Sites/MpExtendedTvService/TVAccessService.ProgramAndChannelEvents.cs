@@ -10,17 +10,17 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 // stores value itself and adding null leaves the list unchanged. Combine returns
                 // Delegate, so the cast back to the handler type is needed before assigning.
                 // Handlers run in the order they were added.
-                this.gh = ((GetNowNextWebProgramDetailedForChannelCompletedEventHandler)(System.Delegate.Combine(this.gh, value)));
+                this.getNowNextWebProgramDetailedForChannelCompleted = ((GetNowNextWebProgramDetailedForChannelCompletedEventHandler)(System.Delegate.Combine(this.getNowNextWebProgramDetailedForChannelCompleted, value)));
             }
             remove {
                 // Delegate.Remove drops only the last matching occurrence. Removing a handler that
                 // was never added leaves the list as it was, and removing the only handler sets
                 // the field to null.
-                this.gh = ((GetNowNextWebProgramDetailedForChannelCompletedEventHandler)(System.Delegate.Remove(this.gh, value)));
+                this.getNowNextWebProgramDetailedForChannelCompleted = ((GetNowNextWebProgramDetailedForChannelCompletedEventHandler)(System.Delegate.Remove(this.getNowNextWebProgramDetailedForChannelCompleted, value)));
             }
         }
         
-        private GetNowNextWebProgramDetailedForChannelCompletedEventHandler gh;
+        private GetNowNextWebProgramDetailedForChannelCompletedEventHandler getNowNextWebProgramDetailedForChannelCompleted;
         
         /// <remarks/>
         public event GetProgramBasicByIdCompletedEventHandler GetProgramBasicByIdCompleted {
@@ -28,325 +28,325 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
                 // Adding the same handler twice keeps both entries, so it runs twice per
                 // completion until it is removed twice. For example, subscribing A, B, A gives the
                 // list A, B, A.
-                this.gi = ((GetProgramBasicByIdCompletedEventHandler)(System.Delegate.Combine(this.gi, value)));
+                this.getProgramBasicByIdCompleted = ((GetProgramBasicByIdCompletedEventHandler)(System.Delegate.Combine(this.getProgramBasicByIdCompleted, value)));
             }
             remove {
                 // Continuing that example, one removal of A leaves A, B, so A still fires once.
-                this.gi = ((GetProgramBasicByIdCompletedEventHandler)(System.Delegate.Remove(this.gi, value)));
+                this.getProgramBasicByIdCompleted = ((GetProgramBasicByIdCompletedEventHandler)(System.Delegate.Remove(this.getProgramBasicByIdCompleted, value)));
             }
         }
         
-        private GetProgramBasicByIdCompletedEventHandler gi;
+        private GetProgramBasicByIdCompletedEventHandler getProgramBasicByIdCompleted;
         
         /// <remarks/>
         public event GetProgramDetailedByIdCompletedEventHandler GetProgramDetailedByIdCompleted {
             add {
                 // Each event reads and writes only its own field. If add and remove pointed at
                 // different fields, removed handlers would stay subscribed.
-                this.gj = ((GetProgramDetailedByIdCompletedEventHandler)(System.Delegate.Combine(this.gj, value)));
+                this.getProgramDetailedByIdCompleted = ((GetProgramDetailedByIdCompletedEventHandler)(System.Delegate.Combine(this.getProgramDetailedByIdCompleted, value)));
             }
             remove {
                 // The list is replaced rather than edited, because Remove builds a new delegate. A
                 // copy of the old list that is already being invoked still calls every handler it
                 // held.
-                this.gj = ((GetProgramDetailedByIdCompletedEventHandler)(System.Delegate.Remove(this.gj, value)));
+                this.getProgramDetailedByIdCompleted = ((GetProgramDetailedByIdCompletedEventHandler)(System.Delegate.Remove(this.getProgramDetailedByIdCompleted, value)));
             }
         }
         
-        private GetProgramDetailedByIdCompletedEventHandler gj;
+        private GetProgramDetailedByIdCompletedEventHandler getProgramDetailedByIdCompleted;
         
         /// <remarks/>
         public event GetProgramIsScheduledOnChannelCompletedEventHandler GetProgramIsScheduledOnChannelCompleted {
             add {
-                // Combine returns a new delegate and leaves this.gk untouched, so the result must
+                // Combine returns a new delegate and leaves this.getProgramIsScheduledOnChannelCompleted untouched, so the result must
                 // be stored back or the subscription is lost.
-                this.gk = ((GetProgramIsScheduledOnChannelCompletedEventHandler)(System.Delegate.Combine(this.gk, value)));
+                this.getProgramIsScheduledOnChannelCompleted = ((GetProgramIsScheduledOnChannelCompletedEventHandler)(System.Delegate.Combine(this.getProgramIsScheduledOnChannelCompleted, value)));
             }
             remove {
-                this.gk = ((GetProgramIsScheduledOnChannelCompletedEventHandler)(System.Delegate.Remove(this.gk, value)));
+                this.getProgramIsScheduledOnChannelCompleted = ((GetProgramIsScheduledOnChannelCompletedEventHandler)(System.Delegate.Remove(this.getProgramIsScheduledOnChannelCompleted, value)));
             }
         }
         
-        private GetProgramIsScheduledOnChannelCompletedEventHandler gk;
+        private GetProgramIsScheduledOnChannelCompletedEventHandler getProgramIsScheduledOnChannelCompleted;
         
         /// <remarks/>
         public event GetProgramIsScheduledCompletedEventHandler GetProgramIsScheduledCompleted {
             add {
                 // The cast must match this event's handler type. Combining delegates of different
                 // types throws at runtime.
-                this.gl = ((GetProgramIsScheduledCompletedEventHandler)(System.Delegate.Combine(this.gl, value)));
+                this.getProgramIsScheduledCompleted = ((GetProgramIsScheduledCompletedEventHandler)(System.Delegate.Combine(this.getProgramIsScheduledCompleted, value)));
             }
             remove {
-                this.gl = ((GetProgramIsScheduledCompletedEventHandler)(System.Delegate.Remove(this.gl, value)));
+                this.getProgramIsScheduledCompleted = ((GetProgramIsScheduledCompletedEventHandler)(System.Delegate.Remove(this.getProgramIsScheduledCompleted, value)));
             }
         }
         
-        private GetProgramIsScheduledCompletedEventHandler gl;
+        private GetProgramIsScheduledCompletedEventHandler getProgramIsScheduledCompleted;
         
         /// <remarks/>
         public event GetRecordingByIdCompletedEventHandler GetRecordingByIdCompleted {
             add {
                 // This event has the same combine rules as the events above: null is ignored,
                 // order is kept and duplicates are kept.
-                this.gm = ((GetRecordingByIdCompletedEventHandler)(System.Delegate.Combine(this.gm, value)));
+                this.getRecordingByIdCompleted = ((GetRecordingByIdCompletedEventHandler)(System.Delegate.Combine(this.getRecordingByIdCompleted, value)));
             }
             remove {
                 // Removal matches by target and method, so a new delegate wrapping the same
                 // instance method still unsubscribes the earlier one.
-                this.gm = ((GetRecordingByIdCompletedEventHandler)(System.Delegate.Remove(this.gm, value)));
+                this.getRecordingByIdCompleted = ((GetRecordingByIdCompletedEventHandler)(System.Delegate.Remove(this.getRecordingByIdCompleted, value)));
             }
         }
         
-        private GetRecordingByIdCompletedEventHandler gm;
+        private GetRecordingByIdCompletedEventHandler getRecordingByIdCompleted;
         
         /// <remarks/>
         public event GetRecordingFileInfoCompletedEventHandler GetRecordingFileInfoCompleted {
             add {
-                this.gn = ((GetRecordingFileInfoCompletedEventHandler)(System.Delegate.Combine(this.gn, value)));
+                this.getRecordingFileInfoCompleted = ((GetRecordingFileInfoCompletedEventHandler)(System.Delegate.Combine(this.getRecordingFileInfoCompleted, value)));
             }
             remove {
-                this.gn = ((GetRecordingFileInfoCompletedEventHandler)(System.Delegate.Remove(this.gn, value)));
+                this.getRecordingFileInfoCompleted = ((GetRecordingFileInfoCompletedEventHandler)(System.Delegate.Remove(this.getRecordingFileInfoCompleted, value)));
             }
         }
         
-        private GetRecordingFileInfoCompletedEventHandler gn;
+        private GetRecordingFileInfoCompletedEventHandler getRecordingFileInfoCompleted;
         
         /// <remarks/>
         public event ReadRecordingFileCompletedEventHandler ReadRecordingFileCompleted {
             add {
                 // This event's subscribers are separate from the GetRecordingFileInfoCompleted
                 // list. Subscribing to one does not notify the other.
-                this.go = ((ReadRecordingFileCompletedEventHandler)(System.Delegate.Combine(this.go, value)));
+                this.readRecordingFileCompleted = ((ReadRecordingFileCompletedEventHandler)(System.Delegate.Combine(this.readRecordingFileCompleted, value)));
             }
             remove {
-                this.go = ((ReadRecordingFileCompletedEventHandler)(System.Delegate.Remove(this.go, value)));
+                this.readRecordingFileCompleted = ((ReadRecordingFileCompletedEventHandler)(System.Delegate.Remove(this.readRecordingFileCompleted, value)));
             }
         }
         
-        private ReadRecordingFileCompletedEventHandler go;
+        private ReadRecordingFileCompletedEventHandler readRecordingFileCompleted;
         
         /// <remarks/>
         public event GetGroupCountCompletedEventHandler GetGroupCountCompleted {
             add {
-                this.gp = ((GetGroupCountCompletedEventHandler)(System.Delegate.Combine(this.gp, value)));
+                this.getGroupCountCompleted = ((GetGroupCountCompletedEventHandler)(System.Delegate.Combine(this.getGroupCountCompleted, value)));
             }
             remove {
-                this.gp = ((GetGroupCountCompletedEventHandler)(System.Delegate.Remove(this.gp, value)));
+                this.getGroupCountCompleted = ((GetGroupCountCompletedEventHandler)(System.Delegate.Remove(this.getGroupCountCompleted, value)));
             }
         }
         
-        private GetGroupCountCompletedEventHandler gp;
+        private GetGroupCountCompletedEventHandler getGroupCountCompleted;
         
         /// <remarks/>
         public event GetGroupsCompletedEventHandler GetGroupsCompleted {
             add {
-                this.gq = ((GetGroupsCompletedEventHandler)(System.Delegate.Combine(this.gq, value)));
+                this.getGroupsCompleted = ((GetGroupsCompletedEventHandler)(System.Delegate.Combine(this.getGroupsCompleted, value)));
             }
             remove {
-                this.gq = ((GetGroupsCompletedEventHandler)(System.Delegate.Remove(this.gq, value)));
+                this.getGroupsCompleted = ((GetGroupsCompletedEventHandler)(System.Delegate.Remove(this.getGroupsCompleted, value)));
             }
         }
         
-        private GetGroupsCompletedEventHandler gq;
+        private GetGroupsCompletedEventHandler getGroupsCompleted;
         
         /// <remarks/>
         public event GetGroupsByRangeCompletedEventHandler GetGroupsByRangeCompleted {
             add {
                 // This event's list is independent of GetGroupsCompleted. A caller that wants both
                 // the full list and ranged results must subscribe to each.
-                this.gr = ((GetGroupsByRangeCompletedEventHandler)(System.Delegate.Combine(this.gr, value)));
+                this.getGroupsByRangeCompleted = ((GetGroupsByRangeCompletedEventHandler)(System.Delegate.Combine(this.getGroupsByRangeCompleted, value)));
             }
             remove {
-                this.gr = ((GetGroupsByRangeCompletedEventHandler)(System.Delegate.Remove(this.gr, value)));
+                this.getGroupsByRangeCompleted = ((GetGroupsByRangeCompletedEventHandler)(System.Delegate.Remove(this.getGroupsByRangeCompleted, value)));
             }
         }
         
-        private GetGroupsByRangeCompletedEventHandler gr;
+        private GetGroupsByRangeCompletedEventHandler getGroupsByRangeCompleted;
         
         /// <remarks/>
         public event GetGroupByIdCompletedEventHandler GetGroupByIdCompleted {
             add {
-                this.gs = ((GetGroupByIdCompletedEventHandler)(System.Delegate.Combine(this.gs, value)));
+                this.getGroupByIdCompleted = ((GetGroupByIdCompletedEventHandler)(System.Delegate.Combine(this.getGroupByIdCompleted, value)));
             }
             remove {
-                this.gs = ((GetGroupByIdCompletedEventHandler)(System.Delegate.Remove(this.gs, value)));
+                this.getGroupByIdCompleted = ((GetGroupByIdCompletedEventHandler)(System.Delegate.Remove(this.getGroupByIdCompleted, value)));
             }
         }
         
-        private GetGroupByIdCompletedEventHandler gs;
+        private GetGroupByIdCompletedEventHandler getGroupByIdCompleted;
         
         /// <remarks/>
         public event GetChannelCountCompletedEventHandler GetChannelCountCompleted {
             add {
-                this.gt = ((GetChannelCountCompletedEventHandler)(System.Delegate.Combine(this.gt, value)));
+                this.getChannelCountCompleted = ((GetChannelCountCompletedEventHandler)(System.Delegate.Combine(this.getChannelCountCompleted, value)));
             }
             remove {
-                this.gt = ((GetChannelCountCompletedEventHandler)(System.Delegate.Remove(this.gt, value)));
+                this.getChannelCountCompleted = ((GetChannelCountCompletedEventHandler)(System.Delegate.Remove(this.getChannelCountCompleted, value)));
             }
         }
         
-        private GetChannelCountCompletedEventHandler gt;
+        private GetChannelCountCompletedEventHandler getChannelCountCompleted;
         
         /// <remarks/>
         public event GetChannelsBasicCompletedEventHandler GetChannelsBasicCompleted {
             add {
-                this.gu = ((GetChannelsBasicCompletedEventHandler)(System.Delegate.Combine(this.gu, value)));
+                this.getChannelsBasicCompleted = ((GetChannelsBasicCompletedEventHandler)(System.Delegate.Combine(this.getChannelsBasicCompleted, value)));
             }
             remove {
-                this.gu = ((GetChannelsBasicCompletedEventHandler)(System.Delegate.Remove(this.gu, value)));
+                this.getChannelsBasicCompleted = ((GetChannelsBasicCompletedEventHandler)(System.Delegate.Remove(this.getChannelsBasicCompleted, value)));
             }
         }
         
-        private GetChannelsBasicCompletedEventHandler gu;
+        private GetChannelsBasicCompletedEventHandler getChannelsBasicCompleted;
         
         /// <remarks/>
         public event GetChannelsBasicByRangeCompletedEventHandler GetChannelsBasicByRangeCompleted {
             add {
-                this.gv = ((GetChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Combine(this.gv, value)));
+                this.getChannelsBasicByRangeCompleted = ((GetChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Combine(this.getChannelsBasicByRangeCompleted, value)));
             }
             remove {
-                this.gv = ((GetChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Remove(this.gv, value)));
+                this.getChannelsBasicByRangeCompleted = ((GetChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Remove(this.getChannelsBasicByRangeCompleted, value)));
             }
         }
         
-        private GetChannelsBasicByRangeCompletedEventHandler gv;
+        private GetChannelsBasicByRangeCompletedEventHandler getChannelsBasicByRangeCompleted;
         
         /// <remarks/>
         public event GetChannelsDetailedCompletedEventHandler GetChannelsDetailedCompleted {
             add {
-                this.gw = ((GetChannelsDetailedCompletedEventHandler)(System.Delegate.Combine(this.gw, value)));
+                this.getChannelsDetailedCompleted = ((GetChannelsDetailedCompletedEventHandler)(System.Delegate.Combine(this.getChannelsDetailedCompleted, value)));
             }
             remove {
-                this.gw = ((GetChannelsDetailedCompletedEventHandler)(System.Delegate.Remove(this.gw, value)));
+                this.getChannelsDetailedCompleted = ((GetChannelsDetailedCompletedEventHandler)(System.Delegate.Remove(this.getChannelsDetailedCompleted, value)));
             }
         }
         
-        private GetChannelsDetailedCompletedEventHandler gw;
+        private GetChannelsDetailedCompletedEventHandler getChannelsDetailedCompleted;
         
         /// <remarks/>
         public event GetChannelsDetailedByRangeCompletedEventHandler GetChannelsDetailedByRangeCompleted {
             add {
-                this.gx = ((GetChannelsDetailedByRangeCompletedEventHandler)(System.Delegate.Combine(this.gx, value)));
+                this.getChannelsDetailedByRangeCompleted = ((GetChannelsDetailedByRangeCompletedEventHandler)(System.Delegate.Combine(this.getChannelsDetailedByRangeCompleted, value)));
             }
             remove {
-                this.gx = ((GetChannelsDetailedByRangeCompletedEventHandler)(System.Delegate.Remove(this.gx, value)));
+                this.getChannelsDetailedByRangeCompleted = ((GetChannelsDetailedByRangeCompletedEventHandler)(System.Delegate.Remove(this.getChannelsDetailedByRangeCompleted, value)));
             }
         }
         
-        private GetChannelsDetailedByRangeCompletedEventHandler gx;
+        private GetChannelsDetailedByRangeCompletedEventHandler getChannelsDetailedByRangeCompleted;
         
         /// <remarks/>
         public event GetAllChannelStatesForGroupCompletedEventHandler GetAllChannelStatesForGroupCompleted {
             add {
                 // A null field here means no subscribers remain after the last removal, not a
                 // failed request.
-                this.gy = ((GetAllChannelStatesForGroupCompletedEventHandler)(System.Delegate.Combine(this.gy, value)));
+                this.getAllChannelStatesForGroupCompleted = ((GetAllChannelStatesForGroupCompletedEventHandler)(System.Delegate.Combine(this.getAllChannelStatesForGroupCompleted, value)));
             }
             remove {
-                this.gy = ((GetAllChannelStatesForGroupCompletedEventHandler)(System.Delegate.Remove(this.gy, value)));
+                this.getAllChannelStatesForGroupCompleted = ((GetAllChannelStatesForGroupCompletedEventHandler)(System.Delegate.Remove(this.getAllChannelStatesForGroupCompleted, value)));
             }
         }
         
-        private GetAllChannelStatesForGroupCompletedEventHandler gy;
+        private GetAllChannelStatesForGroupCompletedEventHandler getAllChannelStatesForGroupCompleted;
         
         /// <remarks/>
         public event GetRadioGroupCountCompletedEventHandler GetRadioGroupCountCompleted {
             add {
-                this.gz = ((GetRadioGroupCountCompletedEventHandler)(System.Delegate.Combine(this.gz, value)));
+                this.getRadioGroupCountCompleted = ((GetRadioGroupCountCompletedEventHandler)(System.Delegate.Combine(this.getRadioGroupCountCompleted, value)));
             }
             remove {
-                this.gz = ((GetRadioGroupCountCompletedEventHandler)(System.Delegate.Remove(this.gz, value)));
+                this.getRadioGroupCountCompleted = ((GetRadioGroupCountCompletedEventHandler)(System.Delegate.Remove(this.getRadioGroupCountCompleted, value)));
             }
         }
         
-        private GetRadioGroupCountCompletedEventHandler gz;
+        private GetRadioGroupCountCompletedEventHandler getRadioGroupCountCompleted;
         
         /// <remarks/>
         public event GetRadioGroupsCompletedEventHandler GetRadioGroupsCompleted {
             add {
                 // The radio events from here on keep their own fields, separate from the TV group
                 // and channel events above.
-                this.ha = ((GetRadioGroupsCompletedEventHandler)(System.Delegate.Combine(this.ha, value)));
+                this.getRadioGroupsCompleted = ((GetRadioGroupsCompletedEventHandler)(System.Delegate.Combine(this.getRadioGroupsCompleted, value)));
             }
             remove {
-                this.ha = ((GetRadioGroupsCompletedEventHandler)(System.Delegate.Remove(this.ha, value)));
+                this.getRadioGroupsCompleted = ((GetRadioGroupsCompletedEventHandler)(System.Delegate.Remove(this.getRadioGroupsCompleted, value)));
             }
         }
         
-        private GetRadioGroupsCompletedEventHandler ha;
+        private GetRadioGroupsCompletedEventHandler getRadioGroupsCompleted;
         
         /// <remarks/>
         public event GetRadioGroupsByRangeCompletedEventHandler GetRadioGroupsByRangeCompleted {
             add {
-                this.hb = ((GetRadioGroupsByRangeCompletedEventHandler)(System.Delegate.Combine(this.hb, value)));
+                this.getRadioGroupsByRangeCompleted = ((GetRadioGroupsByRangeCompletedEventHandler)(System.Delegate.Combine(this.getRadioGroupsByRangeCompleted, value)));
             }
             remove {
-                this.hb = ((GetRadioGroupsByRangeCompletedEventHandler)(System.Delegate.Remove(this.hb, value)));
+                this.getRadioGroupsByRangeCompleted = ((GetRadioGroupsByRangeCompletedEventHandler)(System.Delegate.Remove(this.getRadioGroupsByRangeCompleted, value)));
             }
         }
         
-        private GetRadioGroupsByRangeCompletedEventHandler hb;
+        private GetRadioGroupsByRangeCompletedEventHandler getRadioGroupsByRangeCompleted;
         
         /// <remarks/>
         public event GetRadioGroupByIdCompletedEventHandler GetRadioGroupByIdCompleted {
             add {
-                this.hc = ((GetRadioGroupByIdCompletedEventHandler)(System.Delegate.Combine(this.hc, value)));
+                this.getRadioGroupByIdCompleted = ((GetRadioGroupByIdCompletedEventHandler)(System.Delegate.Combine(this.getRadioGroupByIdCompleted, value)));
             }
             remove {
-                this.hc = ((GetRadioGroupByIdCompletedEventHandler)(System.Delegate.Remove(this.hc, value)));
+                this.getRadioGroupByIdCompleted = ((GetRadioGroupByIdCompletedEventHandler)(System.Delegate.Remove(this.getRadioGroupByIdCompleted, value)));
             }
         }
         
-        private GetRadioGroupByIdCompletedEventHandler hc;
+        private GetRadioGroupByIdCompletedEventHandler getRadioGroupByIdCompleted;
         
         /// <remarks/>
         public event GetRadioChannelCountCompletedEventHandler GetRadioChannelCountCompleted {
             add {
-                this.hd = ((GetRadioChannelCountCompletedEventHandler)(System.Delegate.Combine(this.hd, value)));
+                this.getRadioChannelCountCompleted = ((GetRadioChannelCountCompletedEventHandler)(System.Delegate.Combine(this.getRadioChannelCountCompleted, value)));
             }
             remove {
-                this.hd = ((GetRadioChannelCountCompletedEventHandler)(System.Delegate.Remove(this.hd, value)));
+                this.getRadioChannelCountCompleted = ((GetRadioChannelCountCompletedEventHandler)(System.Delegate.Remove(this.getRadioChannelCountCompleted, value)));
             }
         }
         
-        private GetRadioChannelCountCompletedEventHandler hd;
+        private GetRadioChannelCountCompletedEventHandler getRadioChannelCountCompleted;
         
         /// <remarks/>
         public event GetRadioChannelsBasicCompletedEventHandler GetRadioChannelsBasicCompleted {
             add {
-                this.he = ((GetRadioChannelsBasicCompletedEventHandler)(System.Delegate.Combine(this.he, value)));
+                this.getRadioChannelsBasicCompleted = ((GetRadioChannelsBasicCompletedEventHandler)(System.Delegate.Combine(this.getRadioChannelsBasicCompleted, value)));
             }
             remove {
-                this.he = ((GetRadioChannelsBasicCompletedEventHandler)(System.Delegate.Remove(this.he, value)));
+                this.getRadioChannelsBasicCompleted = ((GetRadioChannelsBasicCompletedEventHandler)(System.Delegate.Remove(this.getRadioChannelsBasicCompleted, value)));
             }
         }
         
-        private GetRadioChannelsBasicCompletedEventHandler he;
+        private GetRadioChannelsBasicCompletedEventHandler getRadioChannelsBasicCompleted;
         
         /// <remarks/>
         public event GetRadioChannelsBasicByRangeCompletedEventHandler GetRadioChannelsBasicByRangeCompleted {
             add {
-                this.hf = ((GetRadioChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Combine(this.hf, value)));
+                this.getRadioChannelsBasicByRangeCompleted = ((GetRadioChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Combine(this.getRadioChannelsBasicByRangeCompleted, value)));
             }
             remove {
-                this.hf = ((GetRadioChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Remove(this.hf, value)));
+                this.getRadioChannelsBasicByRangeCompleted = ((GetRadioChannelsBasicByRangeCompletedEventHandler)(System.Delegate.Remove(this.getRadioChannelsBasicByRangeCompleted, value)));
             }
         }
         
-        private GetRadioChannelsBasicByRangeCompletedEventHandler hf;
+        private GetRadioChannelsBasicByRangeCompletedEventHandler getRadioChannelsBasicByRangeCompleted;
         
         /// <remarks/>
         public event GetRadioChannelsDetailedCompletedEventHandler GetRadioChannelsDetailedCompleted {
             add {
                 // This event follows the same add and remove rules. A handler added twice must be
                 // removed twice before it stops running.
-                this.hg = ((GetRadioChannelsDetailedCompletedEventHandler)(System.Delegate.Combine(this.hg, value)));
+                this.getRadioChannelsDetailedCompleted = ((GetRadioChannelsDetailedCompletedEventHandler)(System.Delegate.Combine(this.getRadioChannelsDetailedCompleted, value)));
             }
             remove {
-                this.hg = ((GetRadioChannelsDetailedCompletedEventHandler)(System.Delegate.Remove(this.hg, value)));
+                this.getRadioChannelsDetailedCompleted = ((GetRadioChannelsDetailedCompletedEventHandler)(System.Delegate.Remove(this.getRadioChannelsDetailedCompleted, value)));
             }
         }
         
-        private GetRadioChannelsDetailedCompletedEventHandler hg;
+        private GetRadioChannelsDetailedCompletedEventHandler getRadioChannelsDetailedCompleted;
     }
 }

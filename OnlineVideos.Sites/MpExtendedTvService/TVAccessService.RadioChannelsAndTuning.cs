@@ -26,9 +26,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelCountOperationCompleted(object arg) {
-            if ((this.hd != null)) {
+            if ((this.getRadioChannelCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new GetRadioChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioChannelCountCompleted(this, new GetRadioChannelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsBasicOperationCompleted(object arg) {
-            if ((this.he != null)) {
+            if ((this.getRadioChannelsBasicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new GetRadioChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioChannelsBasicCompleted(this, new GetRadioChannelsBasicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsBasicByRangeOperationCompleted(object arg) {
-            if ((this.hf != null)) {
+            if ((this.getRadioChannelsBasicByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new GetRadioChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioChannelsBasicByRangeCompleted(this, new GetRadioChannelsBasicByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsDetailedOperationCompleted(object arg) {
-            if ((this.hg != null)) {
+            if ((this.getRadioChannelsDetailedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new GetRadioChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioChannelsDetailedCompleted(this, new GetRadioChannelsDetailedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetRadioChannelsDetailedByRangeOperationCompleted(object arg) {
-            if ((this.hh != null)) {
+            if ((this.getRadioChannelsDetailedByRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new GetRadioChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRadioChannelsDetailedByRangeCompleted(this, new GetRadioChannelsDetailedByRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetAllRadioChannelStatesForGroupOperationCompleted(object arg) {
-            if ((this.hi != null)) {
+            if ((this.getAllRadioChannelStatesForGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new GetAllRadioChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllRadioChannelStatesForGroupCompleted(this, new GetAllRadioChannelStatesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelBasicByIdOperationCompleted(object arg) {
-            if ((this.hj != null)) {
+            if ((this.getChannelBasicByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new GetChannelBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelBasicByIdCompleted(this, new GetChannelBasicByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +310,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelDetailedByIdOperationCompleted(object arg) {
-            if ((this.hk != null)) {
+            if ((this.getChannelDetailedByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new GetChannelDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelDetailedByIdCompleted(this, new GetChannelDetailedByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetChannelStateOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.getChannelStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new GetChannelStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getChannelStateCompleted(this, new GetChannelStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnSwitchTVServerToChannelAndGetVirtualCardOperationCompleted(object arg) {
-            if ((this.hm != null)) {
+            if ((this.switchTVServerToChannelAndGetVirtualCardCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new SwitchTVServerToChannelAndGetVirtualCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.switchTVServerToChannelAndGetVirtualCardCompleted(this, new SwitchTVServerToChannelAndGetVirtualCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnSwitchTVServerToChannelAndGetStreamingUrlOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.switchTVServerToChannelAndGetStreamingUrlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new SwitchTVServerToChannelAndGetStreamingUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.switchTVServerToChannelAndGetStreamingUrlCompleted(this, new SwitchTVServerToChannelAndGetStreamingUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnGetServiceDescriptionOperationCompleted(object arg) {
-            if ((this.ho != null)) {
+            if ((this.getServiceDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new GetServiceDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getServiceDescriptionCompleted(this, new GetServiceDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnTestConnectionToTVServiceOperationCompleted(object arg) {
-            if ((this.hp != null)) {
+            if ((this.testConnectionToTVServiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new TestConnectionToTVServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testConnectionToTVServiceCompleted(this, new TestConnectionToTVServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace OnlineVideos.Sites.MpExtendedTvService {
         }
         
         private void OnReadSettingFromDatabaseOperationCompleted(object arg) {
-            if ((this.hq != null)) {
+            if ((this.readSettingFromDatabaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new ReadSettingFromDatabaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.readSettingFromDatabaseCompleted(this, new ReadSettingFromDatabaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
