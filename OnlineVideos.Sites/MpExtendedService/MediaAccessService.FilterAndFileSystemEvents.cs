@@ -19,44 +19,44 @@ namespace OnlineVideos.Sites.MpExtendedService {
             add {
                 // Snapshot of the current invocation list. It may be null when nothing is
                 // subscribed, and Combine accepts a null first argument.
-                GetFilterValuesCountCompletedEventHandler check = this.getFilterValuesCountCompleted;
-                GetFilterValuesCountCompletedEventHandler check2;
+                GetFilterValuesCountCompletedEventHandler current = this.getFilterValuesCountCompleted;
+                GetFilterValuesCountCompletedEventHandler expected;
                 do {
                     // Each pass must combine onto the value the field held at the last compare.
                     // Combining onto an older snapshot would drop handlers added in between.
-                    check2 = check;
-                    // Delegates are immutable, so Combine builds a new list and leaves check2
+                    expected = current;
+                    // Delegates are immutable, so Combine builds a new list and leaves expected
                     // untouched. That lets a failed attempt be thrown away and retried. A null
-                    // value returns check2 itself, so the exchange that follows changes nothing.
-                    GetFilterValuesCountCompletedEventHandler combine= (GetFilterValuesCountCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    // The write happens only if the field still references check2. The return
+                    // value returns expected itself, so the exchange that follows changes nothing.
+                    GetFilterValuesCountCompletedEventHandler updated = (GetFilterValuesCountCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    // The write happens only if the field still references expected. The return
                     // value is whatever the field held at that moment, whether or not the write
                     // happened.
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCountCompleted, combine, check2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Unsubscribes with the same compare-and-retry loop as add. A remove racing with an
             // add on another thread therefore cannot undo that add.
             remove {
                 // Read once before the loop. Later passes reuse the value returned by
                 // CompareExchange and do not read the field again.
-                GetFilterValuesCountCompletedEventHandler check = this.getFilterValuesCountCompleted;
-                GetFilterValuesCountCompletedEventHandler check2;
+                GetFilterValuesCountCompletedEventHandler current = this.getFilterValuesCountCompleted;
+                GetFilterValuesCountCompletedEventHandler expected;
                 do {
                     // The cast to object below forces a reference comparison. The delegate ==
                     // operator compares invocation lists by content, so two distinct but
                     // equal-looking lists would end the loop early even though the swap failed.
-                    check2 = check;
+                    expected = current;
                     // Remove takes out the last occurrence of value's invocation list. A handler
                     // that was never added, or a null value, leaves the list as it was. Removing
                     // the only handler yields null, so the field returns to its empty state.
-                    GetFilterValuesCountCompletedEventHandler combine= (GetFilterValuesCountCompletedEventHandler)global::System.Delegate.Remove(check2, value);
+                    GetFilterValuesCountCompletedEventHandler updated = (GetFilterValuesCountCompletedEventHandler)global::System.Delegate.Remove(expected, value);
                     // Each retry happens only because another thread changed the field, so that
                     // thread made progress. The loop cannot spin while the field is left alone.
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCountCompleted, combine, check2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -67,26 +67,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Same add pattern as GetFilterValuesCountCompleted. Adding one handler twice puts it
             // in the list twice, so it runs twice per completion.
             add {
-                GetFilterValuesCompletedEventHandler check = this.getFilterValuesCompleted;
-                GetFilterValuesCompletedEventHandler check2;
+                GetFilterValuesCompletedEventHandler current = this.getFilterValuesCompleted;
+                GetFilterValuesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFilterValuesCompletedEventHandler combine= (GetFilterValuesCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCompleted, combine, check2);
+                    expected = current;
+                    GetFilterValuesCompletedEventHandler updated = (GetFilterValuesCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // After a duplicate add, one removal takes out a single occurrence. The handler keeps
             // running until it has been removed as many times as it was added.
             remove {
-                GetFilterValuesCompletedEventHandler check = this.getFilterValuesCompleted;
-                GetFilterValuesCompletedEventHandler check2;
+                GetFilterValuesCompletedEventHandler current = this.getFilterValuesCompleted;
+                GetFilterValuesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFilterValuesCompletedEventHandler combine= (GetFilterValuesCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCompleted, combine, check2);
+                    expected = current;
+                    GetFilterValuesCompletedEventHandler updated = (GetFilterValuesCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -97,26 +97,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // The new handler goes at the end of the list. Combine keeps insertion order, so
             // earlier subscribers are invoked first.
             add {
-                GetFilterValuesByRangeCompletedEventHandler check = this.getFilterValuesByRangeCompleted;
-                GetFilterValuesByRangeCompletedEventHandler check2;
+                GetFilterValuesByRangeCompletedEventHandler current = this.getFilterValuesByRangeCompleted;
+                GetFilterValuesByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFilterValuesByRangeCompletedEventHandler combine= (GetFilterValuesByRangeCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFilterValuesByRangeCompletedEventHandler updated = (GetFilterValuesByRangeCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Removing a handler that was never added still costs one pass. CompareExchange writes
             // back the same reference it read, and the loop exits.
             remove {
-                GetFilterValuesByRangeCompletedEventHandler check = this.getFilterValuesByRangeCompleted;
-                GetFilterValuesByRangeCompletedEventHandler check2;
+                GetFilterValuesByRangeCompletedEventHandler current = this.getFilterValuesByRangeCompleted;
+                GetFilterValuesByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFilterValuesByRangeCompletedEventHandler combine= (GetFilterValuesByRangeCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFilterValuesByRangeCompletedEventHandler updated = (GetFilterValuesByRangeCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterValuesByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -127,26 +127,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Only this event's field is swapped. The other events on this client have separate
             // fields, so subscribing here never contends with them.
             add {
-                CreateFilterStringCompletedEventHandler check = this.createFilterStringCompleted;
-                CreateFilterStringCompletedEventHandler check2;
+                CreateFilterStringCompletedEventHandler current = this.createFilterStringCompleted;
+                CreateFilterStringCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    CreateFilterStringCompletedEventHandler combine= (CreateFilterStringCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.createFilterStringCompleted, combine, check2);
+                    expected = current;
+                    CreateFilterStringCompletedEventHandler updated = (CreateFilterStringCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.createFilterStringCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Remove builds a new list, so a thread already holding the old list still invokes the
             // removed handler. A handler may therefore run once after its unsubscription returns.
             remove {
-                CreateFilterStringCompletedEventHandler check = this.createFilterStringCompleted;
-                CreateFilterStringCompletedEventHandler check2;
+                CreateFilterStringCompletedEventHandler current = this.createFilterStringCompleted;
+                CreateFilterStringCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    CreateFilterStringCompletedEventHandler combine= (CreateFilterStringCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.createFilterStringCompleted, combine, check2);
+                    expected = current;
+                    CreateFilterStringCompletedEventHandler updated = (CreateFilterStringCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.createFilterStringCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -156,26 +156,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFilterOperatorsCompletedEventHandler GetFilterOperatorsCompleted {
             // A null value adds nothing, and the field keeps its previous reference.
             add {
-                GetFilterOperatorsCompletedEventHandler check = this.getFilterOperatorsCompleted;
-                GetFilterOperatorsCompletedEventHandler check2;
+                GetFilterOperatorsCompletedEventHandler current = this.getFilterOperatorsCompleted;
+                GetFilterOperatorsCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFilterOperatorsCompletedEventHandler combine= (GetFilterOperatorsCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterOperatorsCompleted, combine, check2);
+                    expected = current;
+                    GetFilterOperatorsCompletedEventHandler updated = (GetFilterOperatorsCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterOperatorsCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Passing a delegate built from the same target and method as a subscribed one removes
             // it. Remove matches by delegate equality, not by reference.
             remove {
-                GetFilterOperatorsCompletedEventHandler check = this.getFilterOperatorsCompleted;
-                GetFilterOperatorsCompletedEventHandler check2;
+                GetFilterOperatorsCompletedEventHandler current = this.getFilterOperatorsCompleted;
+                GetFilterOperatorsCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFilterOperatorsCompletedEventHandler combine= (GetFilterOperatorsCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterOperatorsCompleted, combine, check2);
+                    expected = current;
+                    GetFilterOperatorsCompletedEventHandler updated = (GetFilterOperatorsCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFilterOperatorsCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -186,26 +186,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Same compare-and-retry subscription. Under contention each failed pass allocates a
             // new combined delegate that is then dropped.
             add {
-                GetTVShowCategoriesCompletedEventHandler check = this.getTVShowCategoriesCompleted;
-                GetTVShowCategoriesCompletedEventHandler check2;
+                GetTVShowCategoriesCompletedEventHandler current = this.getTVShowCategoriesCompleted;
+                GetTVShowCategoriesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowCategoriesCompletedEventHandler combine= (GetTVShowCategoriesCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowCategoriesCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowCategoriesCompletedEventHandler updated = (GetTVShowCategoriesCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowCategoriesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // When the last handler is removed the field becomes null again, and a later add
             // starts a fresh list from null.
             remove {
-                GetTVShowCategoriesCompletedEventHandler check = this.getTVShowCategoriesCompleted;
-                GetTVShowCategoriesCompletedEventHandler check2;
+                GetTVShowCategoriesCompletedEventHandler current = this.getTVShowCategoriesCompleted;
+                GetTVShowCategoriesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowCategoriesCompletedEventHandler combine= (GetTVShowCategoriesCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowCategoriesCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowCategoriesCompletedEventHandler updated = (GetTVShowCategoriesCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowCategoriesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -213,29 +213,29 @@ namespace OnlineVideos.Sites.MpExtendedService {
         
         /// <remarks/>
         public event GetTVShowGenresCompletedEventHandler GetTVShowGenresCompleted {
-            // Combining is done on check2, not check. The two hold the same reference at this
-            // point, and check is overwritten by the exchange result in the same pass.
+            // Combining is done on expected, not current. The two hold the same reference at this
+            // point, and current is overwritten by the exchange result in the same pass.
             add {
-                GetTVShowGenresCompletedEventHandler check = this.getTVShowGenresCompleted;
-                GetTVShowGenresCompletedEventHandler check2;
+                GetTVShowGenresCompletedEventHandler current = this.getTVShowGenresCompleted;
+                GetTVShowGenresCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowGenresCompletedEventHandler combine= (GetTVShowGenresCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowGenresCompletedEventHandler updated = (GetTVShowGenresCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // The loop condition compares the returned value with the value this pass combined
             // from. A match means this pass's write took effect.
             remove {
-                GetTVShowGenresCompletedEventHandler check = this.getTVShowGenresCompleted;
-                GetTVShowGenresCompletedEventHandler check2;
+                GetTVShowGenresCompletedEventHandler current = this.getTVShowGenresCompleted;
+                GetTVShowGenresCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowGenresCompletedEventHandler combine= (GetTVShowGenresCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowGenresCompletedEventHandler updated = (GetTVShowGenresCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -246,27 +246,27 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Same pattern. A multicast value is appended as a whole, keeping its own internal
             // order.
             add {
-                GetTVShowGenresByRangeCompletedEventHandler check = this.getTVShowGenresByRangeCompleted;
-                GetTVShowGenresByRangeCompletedEventHandler check2;
+                GetTVShowGenresByRangeCompletedEventHandler current = this.getTVShowGenresByRangeCompleted;
+                GetTVShowGenresByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowGenresByRangeCompletedEventHandler combine= (GetTVShowGenresByRangeCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowGenresByRangeCompletedEventHandler updated = (GetTVShowGenresByRangeCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // When value is multicast, Remove takes out only a contiguous matching run at the
             // end-most position. Handlers that were combined separately and then interleaved with
             // others stay in the list.
             remove {
-                GetTVShowGenresByRangeCompletedEventHandler check = this.getTVShowGenresByRangeCompleted;
-                GetTVShowGenresByRangeCompletedEventHandler check2;
+                GetTVShowGenresByRangeCompletedEventHandler current = this.getTVShowGenresByRangeCompleted;
+                GetTVShowGenresByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowGenresByRangeCompletedEventHandler combine= (GetTVShowGenresByRangeCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowGenresByRangeCompletedEventHandler updated = (GetTVShowGenresByRangeCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -277,26 +277,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Adding from inside a running handler is allowed. The running invocation works on its
             // own snapshot, so the new handler first runs on the next completion.
             add {
-                GetTVShowGenresCountCompletedEventHandler check = this.getTVShowGenresCountCompleted;
-                GetTVShowGenresCountCompletedEventHandler check2;
+                GetTVShowGenresCountCompletedEventHandler current = this.getTVShowGenresCountCompleted;
+                GetTVShowGenresCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowGenresCountCompletedEventHandler combine= (GetTVShowGenresCountCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCountCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowGenresCountCompletedEventHandler updated = (GetTVShowGenresCountCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Removing from inside a running handler does not stop the rest of that invocation.
             // The snapshot being invoked still holds the handler.
             remove {
-                GetTVShowGenresCountCompletedEventHandler check = this.getTVShowGenresCountCompleted;
-                GetTVShowGenresCountCompletedEventHandler check2;
+                GetTVShowGenresCountCompletedEventHandler current = this.getTVShowGenresCountCompleted;
+                GetTVShowGenresCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowGenresCountCompletedEventHandler combine= (GetTVShowGenresCountCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCountCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowGenresCountCompletedEventHandler updated = (GetTVShowGenresCountCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowGenresCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -307,26 +307,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Same add loop as the other events. No lock is held, so a handler may be added from
             // any thread.
             add {
-                GetTVShowActorsCompletedEventHandler check = this.getTVShowActorsCompleted;
-                GetTVShowActorsCompletedEventHandler check2;
+                GetTVShowActorsCompletedEventHandler current = this.getTVShowActorsCompleted;
+                GetTVShowActorsCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowActorsCompletedEventHandler combine= (GetTVShowActorsCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowActorsCompletedEventHandler updated = (GetTVShowActorsCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove loop. A retry recomputes Remove from the fresh value, so a handler added
             // meanwhile by another thread survives.
             remove {
-                GetTVShowActorsCompletedEventHandler check = this.getTVShowActorsCompleted;
-                GetTVShowActorsCompletedEventHandler check2;
+                GetTVShowActorsCompletedEventHandler current = this.getTVShowActorsCompleted;
+                GetTVShowActorsCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowActorsCompletedEventHandler combine= (GetTVShowActorsCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowActorsCompletedEventHandler updated = (GetTVShowActorsCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -337,25 +337,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Same add pattern, keeping insertion order across concurrent subscribers. The order
             // between two racing adds is whichever exchange lands first.
             add {
-                GetTVShowActorsByRangeCompletedEventHandler check = this.getTVShowActorsByRangeCompleted;
-                GetTVShowActorsByRangeCompletedEventHandler check2;
+                GetTVShowActorsByRangeCompletedEventHandler current = this.getTVShowActorsByRangeCompleted;
+                GetTVShowActorsByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowActorsByRangeCompletedEventHandler combine= (GetTVShowActorsByRangeCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowActorsByRangeCompletedEventHandler updated = (GetTVShowActorsByRangeCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. Removing null leaves the list unchanged.
             remove {
-                GetTVShowActorsByRangeCompletedEventHandler check = this.getTVShowActorsByRangeCompleted;
-                GetTVShowActorsByRangeCompletedEventHandler check2;
+                GetTVShowActorsByRangeCompletedEventHandler current = this.getTVShowActorsByRangeCompleted;
+                GetTVShowActorsByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowActorsByRangeCompletedEventHandler combine= (GetTVShowActorsByRangeCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowActorsByRangeCompletedEventHandler updated = (GetTVShowActorsByRangeCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorsByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -365,25 +365,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetTVShowActorCountCompletedEventHandler GetTVShowActorCountCompleted {
             // Same add pattern as the count events above.
             add {
-                GetTVShowActorCountCompletedEventHandler check = this.getTVShowActorCountCompleted;
-                GetTVShowActorCountCompletedEventHandler check2;
+                GetTVShowActorCountCompletedEventHandler current = this.getTVShowActorCountCompleted;
+                GetTVShowActorCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowActorCountCompletedEventHandler combine= (GetTVShowActorCountCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorCountCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowActorCountCompletedEventHandler updated = (GetTVShowActorCountCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. An absent handler is ignored and nothing is thrown.
             remove {
-                GetTVShowActorCountCompletedEventHandler check = this.getTVShowActorCountCompleted;
-                GetTVShowActorCountCompletedEventHandler check2;
+                GetTVShowActorCountCompletedEventHandler current = this.getTVShowActorCountCompleted;
+                GetTVShowActorCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetTVShowActorCountCompletedEventHandler combine= (GetTVShowActorCountCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorCountCompleted, combine, check2);
+                    expected = current;
+                    GetTVShowActorCountCompletedEventHandler updated = (GetTVShowActorCountCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getTVShowActorCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -393,25 +393,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemDriveCountCompletedEventHandler GetFileSystemDriveCountCompleted {
             // Same add pattern. A null field before the first add is expected.
             add {
-                GetFileSystemDriveCountCompletedEventHandler check = this.getFileSystemDriveCountCompleted;
-                GetFileSystemDriveCountCompletedEventHandler check2;
+                GetFileSystemDriveCountCompletedEventHandler current = this.getFileSystemDriveCountCompleted;
+                GetFileSystemDriveCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDriveCountCompletedEventHandler combine= (GetFileSystemDriveCountCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDriveCountCompletedEventHandler updated = (GetFileSystemDriveCountCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. Removing the sole handler leaves the field null.
             remove {
-                GetFileSystemDriveCountCompletedEventHandler check = this.getFileSystemDriveCountCompleted;
-                GetFileSystemDriveCountCompletedEventHandler check2;
+                GetFileSystemDriveCountCompletedEventHandler current = this.getFileSystemDriveCountCompleted;
+                GetFileSystemDriveCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDriveCountCompletedEventHandler combine= (GetFileSystemDriveCountCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDriveCountCompletedEventHandler updated = (GetFileSystemDriveCountCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -421,25 +421,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemDrivesCompletedEventHandler GetFileSystemDrivesCompleted {
             // Same add pattern. A duplicate subscription produces duplicate invocations.
             add {
-                GetFileSystemDrivesCompletedEventHandler check = this.getFileSystemDrivesCompleted;
-                GetFileSystemDrivesCompletedEventHandler check2;
+                GetFileSystemDrivesCompletedEventHandler current = this.getFileSystemDrivesCompleted;
+                GetFileSystemDrivesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDrivesCompletedEventHandler combine= (GetFileSystemDrivesCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDrivesCompletedEventHandler updated = (GetFileSystemDrivesCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. One call removes one occurrence.
             remove {
-                GetFileSystemDrivesCompletedEventHandler check = this.getFileSystemDrivesCompleted;
-                GetFileSystemDrivesCompletedEventHandler check2;
+                GetFileSystemDrivesCompletedEventHandler current = this.getFileSystemDrivesCompleted;
+                GetFileSystemDrivesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDrivesCompletedEventHandler combine= (GetFileSystemDrivesCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDrivesCompletedEventHandler updated = (GetFileSystemDrivesCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -449,25 +449,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemDrivesByRangeCompletedEventHandler GetFileSystemDrivesByRangeCompleted {
             // Same add pattern, appending at the end of the list.
             add {
-                GetFileSystemDrivesByRangeCompletedEventHandler check = this.getFileSystemDrivesByRangeCompleted;
-                GetFileSystemDrivesByRangeCompletedEventHandler check2;
+                GetFileSystemDrivesByRangeCompletedEventHandler current = this.getFileSystemDrivesByRangeCompleted;
+                GetFileSystemDrivesByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDrivesByRangeCompletedEventHandler combine= (GetFileSystemDrivesByRangeCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDrivesByRangeCompletedEventHandler updated = (GetFileSystemDrivesByRangeCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern, removing the last matching occurrence.
             remove {
-                GetFileSystemDrivesByRangeCompletedEventHandler check = this.getFileSystemDrivesByRangeCompleted;
-                GetFileSystemDrivesByRangeCompletedEventHandler check2;
+                GetFileSystemDrivesByRangeCompletedEventHandler current = this.getFileSystemDrivesByRangeCompleted;
+                GetFileSystemDrivesByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDrivesByRangeCompletedEventHandler combine= (GetFileSystemDrivesByRangeCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDrivesByRangeCompletedEventHandler updated = (GetFileSystemDrivesByRangeCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDrivesByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -477,25 +477,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFoldersCompletedEventHandler GetFileSystemFoldersCompleted {
             // Same add pattern. A failed exchange retries with the value it observed.
             add {
-                GetFileSystemFoldersCompletedEventHandler check = this.getFileSystemFoldersCompleted;
-                GetFileSystemFoldersCompletedEventHandler check2;
+                GetFileSystemFoldersCompletedEventHandler current = this.getFileSystemFoldersCompleted;
+                GetFileSystemFoldersCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFoldersCompletedEventHandler combine= (GetFileSystemFoldersCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFoldersCompletedEventHandler updated = (GetFileSystemFoldersCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern, retried against the latest value seen.
             remove {
-                GetFileSystemFoldersCompletedEventHandler check = this.getFileSystemFoldersCompleted;
-                GetFileSystemFoldersCompletedEventHandler check2;
+                GetFileSystemFoldersCompletedEventHandler current = this.getFileSystemFoldersCompleted;
+                GetFileSystemFoldersCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFoldersCompletedEventHandler combine= (GetFileSystemFoldersCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFoldersCompletedEventHandler updated = (GetFileSystemFoldersCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -505,25 +505,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFoldersByRangeCompletedEventHandler GetFileSystemFoldersByRangeCompleted {
             // Same add pattern, applied to this event's own field.
             add {
-                GetFileSystemFoldersByRangeCompletedEventHandler check = this.getFileSystemFoldersByRangeCompleted;
-                GetFileSystemFoldersByRangeCompletedEventHandler check2;
+                GetFileSystemFoldersByRangeCompletedEventHandler current = this.getFileSystemFoldersByRangeCompleted;
+                GetFileSystemFoldersByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFoldersByRangeCompletedEventHandler combine= (GetFileSystemFoldersByRangeCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFoldersByRangeCompletedEventHandler updated = (GetFileSystemFoldersByRangeCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern, applied to this event's own field.
             remove {
-                GetFileSystemFoldersByRangeCompletedEventHandler check = this.getFileSystemFoldersByRangeCompleted;
-                GetFileSystemFoldersByRangeCompletedEventHandler check2;
+                GetFileSystemFoldersByRangeCompletedEventHandler current = this.getFileSystemFoldersByRangeCompleted;
+                GetFileSystemFoldersByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFoldersByRangeCompletedEventHandler combine= (GetFileSystemFoldersByRangeCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFoldersByRangeCompletedEventHandler updated = (GetFileSystemFoldersByRangeCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -533,25 +533,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFilesCompletedEventHandler GetFileSystemFilesCompleted {
             // Same add pattern. Concurrent adds are all kept.
             add {
-                GetFileSystemFilesCompletedEventHandler check = this.getFileSystemFilesCompleted;
-                GetFileSystemFilesCompletedEventHandler check2;
+                GetFileSystemFilesCompletedEventHandler current = this.getFileSystemFilesCompleted;
+                GetFileSystemFilesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesCompletedEventHandler combine= (GetFileSystemFilesCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesCompletedEventHandler updated = (GetFileSystemFilesCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. A concurrent add is never undone by this removal.
             remove {
-                GetFileSystemFilesCompletedEventHandler check = this.getFileSystemFilesCompleted;
-                GetFileSystemFilesCompletedEventHandler check2;
+                GetFileSystemFilesCompletedEventHandler current = this.getFileSystemFilesCompleted;
+                GetFileSystemFilesCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesCompletedEventHandler combine= (GetFileSystemFilesCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesCompletedEventHandler updated = (GetFileSystemFilesCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -561,25 +561,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFilesByRangeCompletedEventHandler GetFileSystemFilesByRangeCompleted {
             // Same add pattern as GetFileSystemFilesCompleted.
             add {
-                GetFileSystemFilesByRangeCompletedEventHandler check = this.getFileSystemFilesByRangeCompleted;
-                GetFileSystemFilesByRangeCompletedEventHandler check2;
+                GetFileSystemFilesByRangeCompletedEventHandler current = this.getFileSystemFilesByRangeCompleted;
+                GetFileSystemFilesByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesByRangeCompletedEventHandler combine= (GetFileSystemFilesByRangeCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesByRangeCompletedEventHandler updated = (GetFileSystemFilesByRangeCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern as GetFileSystemFilesCompleted.
             remove {
-                GetFileSystemFilesByRangeCompletedEventHandler check = this.getFileSystemFilesByRangeCompleted;
-                GetFileSystemFilesByRangeCompletedEventHandler check2;
+                GetFileSystemFilesByRangeCompletedEventHandler current = this.getFileSystemFilesByRangeCompleted;
+                GetFileSystemFilesByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesByRangeCompletedEventHandler combine= (GetFileSystemFilesByRangeCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesByRangeCompletedEventHandler updated = (GetFileSystemFilesByRangeCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -589,26 +589,26 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFilesAndFoldersCompletedEventHandler GetFileSystemFilesAndFoldersCompleted {
             // Same add pattern. Adding during a running invocation affects only later completions.
             add {
-                GetFileSystemFilesAndFoldersCompletedEventHandler check = this.getFileSystemFilesAndFoldersCompleted;
-                GetFileSystemFilesAndFoldersCompletedEventHandler check2;
+                GetFileSystemFilesAndFoldersCompletedEventHandler current = this.getFileSystemFilesAndFoldersCompleted;
+                GetFileSystemFilesAndFoldersCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesAndFoldersCompletedEventHandler combine= (GetFileSystemFilesAndFoldersCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesAndFoldersCompletedEventHandler updated = (GetFileSystemFilesAndFoldersCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. A handler removed during a running invocation may still run in
             // that invocation.
             remove {
-                GetFileSystemFilesAndFoldersCompletedEventHandler check = this.getFileSystemFilesAndFoldersCompleted;
-                GetFileSystemFilesAndFoldersCompletedEventHandler check2;
+                GetFileSystemFilesAndFoldersCompletedEventHandler current = this.getFileSystemFilesAndFoldersCompleted;
+                GetFileSystemFilesAndFoldersCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesAndFoldersCompletedEventHandler combine= (GetFileSystemFilesAndFoldersCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesAndFoldersCompletedEventHandler updated = (GetFileSystemFilesAndFoldersCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -618,25 +618,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFilesAndFoldersByRangeCompletedEventHandler GetFileSystemFilesAndFoldersByRangeCompleted {
             // Same add pattern, with order kept by insertion.
             add {
-                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler check = this.getFileSystemFilesAndFoldersByRangeCompleted;
-                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler check2;
+                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler current = this.getFileSystemFilesAndFoldersByRangeCompleted;
+                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesAndFoldersByRangeCompletedEventHandler combine= (GetFileSystemFilesAndFoldersByRangeCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesAndFoldersByRangeCompletedEventHandler updated = (GetFileSystemFilesAndFoldersByRangeCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern, with matching done by delegate equality.
             remove {
-                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler check = this.getFileSystemFilesAndFoldersByRangeCompleted;
-                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler check2;
+                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler current = this.getFileSystemFilesAndFoldersByRangeCompleted;
+                GetFileSystemFilesAndFoldersByRangeCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesAndFoldersByRangeCompletedEventHandler combine= (GetFileSystemFilesAndFoldersByRangeCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersByRangeCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesAndFoldersByRangeCompletedEventHandler updated = (GetFileSystemFilesAndFoldersByRangeCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersByRangeCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -646,25 +646,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFilesAndFoldersCountCompletedEventHandler GetFileSystemFilesAndFoldersCountCompleted {
             // Same add pattern. A null value leaves the field unchanged.
             add {
-                GetFileSystemFilesAndFoldersCountCompletedEventHandler check = this.getFileSystemFilesAndFoldersCountCompleted;
-                GetFileSystemFilesAndFoldersCountCompletedEventHandler check2;
+                GetFileSystemFilesAndFoldersCountCompletedEventHandler current = this.getFileSystemFilesAndFoldersCountCompleted;
+                GetFileSystemFilesAndFoldersCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesAndFoldersCountCompletedEventHandler combine= (GetFileSystemFilesAndFoldersCountCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesAndFoldersCountCompletedEventHandler updated = (GetFileSystemFilesAndFoldersCountCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. A null value leaves the field unchanged.
             remove {
-                GetFileSystemFilesAndFoldersCountCompletedEventHandler check = this.getFileSystemFilesAndFoldersCountCompleted;
-                GetFileSystemFilesAndFoldersCountCompletedEventHandler check2;
+                GetFileSystemFilesAndFoldersCountCompletedEventHandler current = this.getFileSystemFilesAndFoldersCountCompleted;
+                GetFileSystemFilesAndFoldersCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesAndFoldersCountCompletedEventHandler combine= (GetFileSystemFilesAndFoldersCountCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesAndFoldersCountCompletedEventHandler updated = (GetFileSystemFilesAndFoldersCountCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesAndFoldersCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -674,25 +674,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFilesCountCompletedEventHandler GetFileSystemFilesCountCompleted {
             // Same add pattern as the other count events.
             add {
-                GetFileSystemFilesCountCompletedEventHandler check = this.getFileSystemFilesCountCompleted;
-                GetFileSystemFilesCountCompletedEventHandler check2;
+                GetFileSystemFilesCountCompletedEventHandler current = this.getFileSystemFilesCountCompleted;
+                GetFileSystemFilesCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesCountCompletedEventHandler combine= (GetFileSystemFilesCountCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesCountCompletedEventHandler updated = (GetFileSystemFilesCountCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern as the other count events.
             remove {
-                GetFileSystemFilesCountCompletedEventHandler check = this.getFileSystemFilesCountCompleted;
-                GetFileSystemFilesCountCompletedEventHandler check2;
+                GetFileSystemFilesCountCompletedEventHandler current = this.getFileSystemFilesCountCompleted;
+                GetFileSystemFilesCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFilesCountCompletedEventHandler combine= (GetFileSystemFilesCountCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFilesCountCompletedEventHandler updated = (GetFileSystemFilesCountCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFilesCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -702,25 +702,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemFoldersCountCompletedEventHandler GetFileSystemFoldersCountCompleted {
             // Same add pattern. Each retry reflects progress by another thread.
             add {
-                GetFileSystemFoldersCountCompletedEventHandler check = this.getFileSystemFoldersCountCompleted;
-                GetFileSystemFoldersCountCompletedEventHandler check2;
+                GetFileSystemFoldersCountCompletedEventHandler current = this.getFileSystemFoldersCountCompleted;
+                GetFileSystemFoldersCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFoldersCountCompletedEventHandler combine= (GetFileSystemFoldersCountCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFoldersCountCompletedEventHandler updated = (GetFileSystemFoldersCountCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. Each retry reflects progress by another thread.
             remove {
-                GetFileSystemFoldersCountCompletedEventHandler check = this.getFileSystemFoldersCountCompleted;
-                GetFileSystemFoldersCountCompletedEventHandler check2;
+                GetFileSystemFoldersCountCompletedEventHandler current = this.getFileSystemFoldersCountCompleted;
+                GetFileSystemFoldersCountCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFoldersCountCompletedEventHandler combine= (GetFileSystemFoldersCountCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCountCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFoldersCountCompletedEventHandler updated = (GetFileSystemFoldersCountCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFoldersCountCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -730,25 +730,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
         public event GetFileSystemDriveBasicByIdCompletedEventHandler GetFileSystemDriveBasicByIdCompleted {
             // Same add pattern, with the reference compare ending the loop.
             add {
-                GetFileSystemDriveBasicByIdCompletedEventHandler check = this.getFileSystemDriveBasicByIdCompleted;
-                GetFileSystemDriveBasicByIdCompletedEventHandler check2;
+                GetFileSystemDriveBasicByIdCompletedEventHandler current = this.getFileSystemDriveBasicByIdCompleted;
+                GetFileSystemDriveBasicByIdCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDriveBasicByIdCompletedEventHandler combine= (GetFileSystemDriveBasicByIdCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveBasicByIdCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDriveBasicByIdCompletedEventHandler updated = (GetFileSystemDriveBasicByIdCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveBasicByIdCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern, with the reference compare ending the loop.
             remove {
-                GetFileSystemDriveBasicByIdCompletedEventHandler check = this.getFileSystemDriveBasicByIdCompleted;
-                GetFileSystemDriveBasicByIdCompletedEventHandler check2;
+                GetFileSystemDriveBasicByIdCompletedEventHandler current = this.getFileSystemDriveBasicByIdCompleted;
+                GetFileSystemDriveBasicByIdCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemDriveBasicByIdCompletedEventHandler combine= (GetFileSystemDriveBasicByIdCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveBasicByIdCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemDriveBasicByIdCompletedEventHandler updated = (GetFileSystemDriveBasicByIdCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemDriveBasicByIdCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
@@ -759,25 +759,25 @@ namespace OnlineVideos.Sites.MpExtendedService {
             // Same add pattern. The first subscriber turns the null field into a single-handler
             // delegate.
             add {
-                GetFileSystemFolderBasicByIdCompletedEventHandler check = this.getFileSystemFolderBasicByIdCompleted;
-                GetFileSystemFolderBasicByIdCompletedEventHandler check2;
+                GetFileSystemFolderBasicByIdCompletedEventHandler current = this.getFileSystemFolderBasicByIdCompleted;
+                GetFileSystemFolderBasicByIdCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFolderBasicByIdCompletedEventHandler combine= (GetFileSystemFolderBasicByIdCompletedEventHandler)global::System.Delegate.Combine(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFolderBasicByIdCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFolderBasicByIdCompletedEventHandler updated = (GetFileSystemFolderBasicByIdCompletedEventHandler)global::System.Delegate.Combine(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFolderBasicByIdCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
             // Same remove pattern. The last unsubscriber turns the field back to null.
             remove {
-                GetFileSystemFolderBasicByIdCompletedEventHandler check = this.getFileSystemFolderBasicByIdCompleted;
-                GetFileSystemFolderBasicByIdCompletedEventHandler check2;
+                GetFileSystemFolderBasicByIdCompletedEventHandler current = this.getFileSystemFolderBasicByIdCompleted;
+                GetFileSystemFolderBasicByIdCompletedEventHandler expected;
                 do {
-                    check2 = check;
-                    GetFileSystemFolderBasicByIdCompletedEventHandler combine= (GetFileSystemFolderBasicByIdCompletedEventHandler)global::System.Delegate.Remove(check2, value);
-                    check = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFolderBasicByIdCompleted, combine, check2);
+                    expected = current;
+                    GetFileSystemFolderBasicByIdCompletedEventHandler updated = (GetFileSystemFolderBasicByIdCompletedEventHandler)global::System.Delegate.Remove(expected, value);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getFileSystemFolderBasicByIdCompleted, updated, expected);
                 }
-                while ((object)check != (object)check2);
+                while ((object)current != (object)expected);
             }
         }
         
